@@ -1,0 +1,12 @@
+namespace SelectVelratia.Domain.Enums
+{
+  /// <summary>
+  /// Implicit values, so keep the member order stable.
+  /// </summary>
+  public enum UnitCubicmeterType
+  {
+    CubicmeterPerSecond,
+    CubicmeterPerHour,
+    ScubicmeterPerHour
+  }
+}
