@@ -1,4 +1,3 @@
-using DevExpress.XtraPdfViewer;
 using Velratia.Wrapper;
 using ObveZo.Domain.Extensions;
 using ObveZo.Domain.Helpers;
@@ -21,7 +20,6 @@ using SelectVelratia.Domain.Services;
 using ObveZo.Domain.Models;
 using System.Text.RegularExpressions;
 using log4net;
-using DevExpress.XtraBarsDemo;
 using SelectVelratia.Domain.Enums;
 
 namespace ObveZo.Controls

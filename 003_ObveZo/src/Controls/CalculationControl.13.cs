@@ -1,6 +1,5 @@
 using Core;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ObveZo;
 using ObveZo.Controls;
 using ObveZo.Domain.Types;

@@ -1,5 +1,4 @@
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using ObveZo.Domain;
 using ObveZo.Extension;
 using ObveZo.Model;

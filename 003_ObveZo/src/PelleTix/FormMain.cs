@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraPdfViewer;
 using DevExpress.XtraTab;
 using ObveZo.Controls;
 using ObveZo.Domain.Helpers;
