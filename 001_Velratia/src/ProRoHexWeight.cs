@@ -1,6 +1,5 @@
 using System;
 using Velratia.DataTypes;
-using Velratia.DataTypes.Visitor;
 
 namespace Velratia
 {

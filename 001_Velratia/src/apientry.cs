@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Velratia.Enums;
-using Velratia.Mollier.Functions;
+using Synefen.Fenlazo.Mollier;
 
 namespace Velratia
 {
@@ -384,7 +384,7 @@ namespace Velratia
                     double OACF = 0, EATR = 0;
 
                     RoHexCalculation roHex = new RoHexCalculation();
-                    roHex.ThermalCalculation(Diameter, resolveDesign.Finishing, resolveDesign.Material, FoilSpacing, RotorSpeed, RotorInnerRadius, RotorOuterRadius, 0, BarometricPressure, SupplyAirOutletMassFlow, SupplyAirInletTemperature, SupplyAirInletMoistureContent, ExhaustAirInletMassFlow, ExhaustAirInletTemperature, ExhaustAirInletMoistureContent, EtaTemperature_Std, EtaHumidity_Std, false, ref PowerTotal, ref PowerSensibel, ref TemperatureEfficiency, ref HumidityEfficiency, ref SupplyAirOutletTemperature, ref SupplyAirOutletMoistureContent, ref ExhaustAirOutletTemperature, ref ExhaustAirOutletMoistureContent, ref SupplyAirOutletVelocity, ref ExhaustAirInletVelocity, ref SupplyAirSidePressureDrop, ref ExhaustAirSidePressureDrop, ref OACF, ref EATR, ref HumidifyingDehumidifying, ref ExcessWater, ref TemperatureEffectiveness, ref LatentEffectiveness, ref TotalEnthalphyEffectiveness, ref TotalEnthalphyEfficiency, ref ExcessWaterMax, ref EtaMin);
+                    roHex.ThermalCalculation(Diameter, resolveDesign.Finishing, resolveDesign.Material, FoilSpacing, RotorSpeed, RotorInnerRadius, RotorOuterRadius, 0, BarometricPressure, SupplyAirOutletMassFlow, SupplyAirInletTemperature, SupplyAirInletMoistureContent, ExhaustAirInletMassFlow, ExhaustAirInletTemperature, ExhaustAirInletMoistureContent, EtaTemperature_Std, EtaHumidity_Std, false, ref PowerTotal, ref PowerSensibel, ref TemperatureEfficiency, ref HumidityEfficiency, ref SupplyAirOutletTemperature, ref SupplyAirOutletMoistureContent, ref ExhaustAirOutletTemperature, ref ExhaustAirOutletMoistureContent, ref SupplyAirOutletVelocity, ref ExhaustAirInletVelocity, ref SupplyAirSidePressureDrop, ref ExhaustAirSidePressureDrop, ref OACF, ref EATR, ref HumidifyingDehumidifying, ref ExcessWater, ref TemperatureEffectiveness, ref LatentEffectiveness, ref TotalEnthalphyEffectiveness, ref TotalEnthalphyEfficiency, ref EtaMin, ref ExcessWaterMax);
                     // OACF is taken at fixed pressure differences of 0, 250, 500 and -250 Pa, not
                     // at the PressureDifference input. These calls read the side pressure drops
                     // that ThermalCalculation has just written, so they must stay after it.
@@ -536,7 +536,7 @@ namespace Velratia
                 // every named argument sits at its own parameter's position. The order diameter,
                 // purgingSector, qm2, dpSup, dpExt must therefore match the callee's declaration,
                 // which the positional calls in CalculateAHRI also rely on.
-                return DataTypes.DataResources.GetOACF(diameter: diameter, purgingSector: purgingSector, qm2: qm2, dpSup: dpSup, dpExt: dpExt, dP22_11);
+                return DataTypes.DataResources.GetOACF(diameter: diameter, purgingSector: purgingSector, supplyAirOutletMassFlow: qm2, supplyAirPressureDrop: dpSup, exhaustAirPressureDrop: dpExt, dP22_11);
             }
             return verifyResult;
         }
@@ -565,13 +565,13 @@ namespace Velratia
                     // With a purge sector, EATR depends on the standard-density face velocity
                     // built from both mass flows. Without one, it depends on the actual supply
                     // volume flow at t2, x2 and pabs.
-                    velocity = DataTypes.DataResources.GetStdDensityFrontAreaVelocity(qm2: qm2, qm3: qm3, rotorInnerRadius: rotorArea, rotorOuterRadius: rotorArea, desublimationAreaExhaust: 0);
-                    return DataTypes.DataResources.GetEATR_with_purge_Eurovent(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, stdDensityVelocity: velocity);
+                    velocity = DataTypes.DataResources.GetStdDensityFrontAreaVelocity(qm2: qm2, qm3: qm3, areaSup: rotorArea, areaExt: rotorArea, screening: 0);
+                    return DataTypes.DataResources.GetEATR_with_purge_Eurovent(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, faceV: velocity);
                 }
                 double volumeFlow = DataTypes.DataResources.GetVolumeFlow(qm: qm2, t: t2, x: x2, pabs: pabs);
-                // The leakage factor is 0.27 for foil spacing variants 6, 8 and 10 and 0.2 for
+                // The rotor width is 0.27 m for foil spacing variants 6, 8 and 10 and 0.2 for
                 // every other variant. The internal GetEATR and GetEATR_AHRI use the same split.
-                return DataTypes.DataResources.GetEATR_without_purge(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, rotorDiameter: rotorDiameter, leakageFactor: ((FoilSpacingType)foilSpacing).In(FoilSpacingType.EfficiencyVariant_6, FoilSpacingType.EfficiencyVariant_8, FoilSpacingType.EfficiencyVariant_10) ? 0.27 : 0.2, qVactualVariant: volumeFlow);
+                return DataTypes.DataResources.GetEATR_without_purge(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, rotorDiameter: rotorDiameter, rotorWidth: ((FoilSpacingType)foilSpacing).In(FoilSpacingType.EfficiencyVariant_6, FoilSpacingType.EfficiencyVariant_8, FoilSpacingType.EfficiencyVariant_10) ? 0.27 : 0.2, q02: volumeFlow);
             }
             return verifyResult;
         }
@@ -588,7 +588,7 @@ namespace Velratia
         internal static double GetOACF(bool purgingSector, double diameter, double qm2, double dpSup, double dpExt, double dP22_11)
         {
             //OACF-value = (Carry-over leakage) * 100 %
-            return DataTypes.DataResources.GetOACF(diameter: diameter, purgingSector: purgingSector, qm2: qm2, dpSup: dpSup, dpExt: dpExt, dP22_11);
+            return DataTypes.DataResources.GetOACF(diameter: diameter, purgingSector: purgingSector, supplyAirOutletMassFlow: qm2, supplyAirPressureDrop: dpSup, exhaustAirPressureDrop: dpExt, dP22_11);
         }
         /// <summary>
         /// Calculates the EATR-value with- and without purge sector.
@@ -610,11 +610,11 @@ namespace Velratia
             double velocity;
             if (purgingSector)
             {
-                velocity = DataTypes.DataResources.GetStdDensityFrontAreaVelocity(qm2: qm2, qm3: qm3, rotorInnerRadius: rotorArea, rotorOuterRadius: rotorArea, desublimationAreaExhaust: 0);
-                return DataTypes.DataResources.GetEATR_with_purge_Eurovent(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, stdDensityVelocity: velocity);
+                velocity = DataTypes.DataResources.GetStdDensityFrontAreaVelocity(qm2: qm2, qm3: qm3, areaSup: rotorArea, areaExt: rotorArea, screening: 0);
+                return DataTypes.DataResources.GetEATR_with_purge_Eurovent(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, faceV: velocity);
             }
             double volumeFlow = DataTypes.DataResources.GetVolumeFlow(qm: qm2, t: t2, x: x2, pabs: pabs);
-            return DataTypes.DataResources.GetEATR_without_purge(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, rotorDiameter: rotorDiameter, leakageFactor: ((FoilSpacingType)foilSpacing).In(FoilSpacingType.EfficiencyVariant_6, FoilSpacingType.EfficiencyVariant_8, FoilSpacingType.EfficiencyVariant_10) ? 0.27 : 0.2, qVactualVariant: volumeFlow);
+            return DataTypes.DataResources.GetEATR_without_purge(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, rotorDiameter: rotorDiameter, rotorWidth: ((FoilSpacingType)foilSpacing).In(FoilSpacingType.EfficiencyVariant_6, FoilSpacingType.EfficiencyVariant_8, FoilSpacingType.EfficiencyVariant_10) ? 0.27 : 0.2, q02: volumeFlow);
         }
 
         /// <summary>
@@ -740,7 +740,7 @@ namespace Velratia
                     RoHexCalculation roHex = new RoHexCalculation();
                     double OACF = 0, EATR = 0;
 
-                    roHex.ThermalCalculation(Diameter, resolveDesign.Finishing, resolveDesign.Material, FoilSpacing, RotorSpeed, RotorInnerRadius, RotorOuterRadius, 0, BarometricPressure, SupplyAirOutletMassFlow, SupplyAirInletTemperature, SupplyAirInletMoistureContent, ExhaustAirInletMassFlow, ExhaustAirInletTemperature, ExhaustAirInletMoistureContent, EtaTemperature_Std, EtaHumidity_Std, false, ref PowerTotal, ref PowerSensibel, ref TemperatureEfficiency, ref HumidityEfficiency, ref SupplyAirOutletTemperature, ref SupplyAirOutletMoistureContent, ref ExhaustAirOutletTemperature, ref ExhaustAirOutletMoistureContent, ref SupplyAirOutletVelocity, ref ExhaustAirInletVelocity, ref SupplyAirSidePressureDrop, ref ExhaustAirSidePressureDrop, ref OACF, ref EATR, ref HumidifyingDehumidifying, ref ExcessWater, ref TemperatureEffectiveness, ref LatentEffectiveness, ref TotalEnthalphyEffectiveness, ref TotalEnthalphyEfficiency, ref ExcessWaterMax, ref EtaMin);
+                    roHex.ThermalCalculation(Diameter, resolveDesign.Finishing, resolveDesign.Material, FoilSpacing, RotorSpeed, RotorInnerRadius, RotorOuterRadius, 0, BarometricPressure, SupplyAirOutletMassFlow, SupplyAirInletTemperature, SupplyAirInletMoistureContent, ExhaustAirInletMassFlow, ExhaustAirInletTemperature, ExhaustAirInletMoistureContent, EtaTemperature_Std, EtaHumidity_Std, false, ref PowerTotal, ref PowerSensibel, ref TemperatureEfficiency, ref HumidityEfficiency, ref SupplyAirOutletTemperature, ref SupplyAirOutletMoistureContent, ref ExhaustAirOutletTemperature, ref ExhaustAirOutletMoistureContent, ref SupplyAirOutletVelocity, ref ExhaustAirInletVelocity, ref SupplyAirSidePressureDrop, ref ExhaustAirSidePressureDrop, ref OACF, ref EATR, ref HumidifyingDehumidifying, ref ExcessWater, ref TemperatureEffectiveness, ref LatentEffectiveness, ref TotalEnthalphyEffectiveness, ref TotalEnthalphyEfficiency, ref EtaMin, ref ExcessWaterMax);
                     SupplyAirSidePressureDrop = OACF;
                     ExhaustAirSidePressureDrop = EATR;
 
@@ -766,7 +766,7 @@ namespace Velratia
                     // The supply volume flow is taken at the outlet temperature and moisture
                     // content, with the pressure reduced by SupplyAirSidePressureDrop.
                     double volumeFlowSupply = DataTypes.DataResources.GetVolumeFlow(SupplyAirOutletMassFlow, SupplyAirOutletTemperature, SupplyAirOutletMoistureContent, (BarometricPressure - SupplyAirSidePressureDrop));
-                    // Here the leakage factor is the fixed 0.2 for every foil spacing, and the
+                    // Here the rotor width is the fixed 0.2 m for every foil spacing, and the
                     // pressure difference is the PressureDifference input.
                     EatrWithoutPurge = DataTypes.DataResources.GetEATR_without_purge(FoilSpacing, RotorSpeed, PressureDifference, Diameter, 0.2, volumeFlowSupply);
                     
@@ -840,7 +840,7 @@ namespace Velratia
         {
             // The same argument layout rule as GetOACF applies: the named arguments must stay in
             // declaration order, or the trailing positional dP22_11 no longer compiles.
-            return DataTypes.DataResources.GetOACF_AHRI(diameter: diameter, purgingSector: purgingSector, qm2: qm2, dpSup: dpSup, dpExt: dpExt, dP22_11);
+            return DataTypes.DataResources.GetOACF_AHRI(diameter: diameter, purgingSector: purgingSector, supplyAirOutletMassFlow: qm2, supplyAirPressureDrop: dpSup, exhaustAirPressureDrop: dpExt, dP22_11);
         }
 
         /// <summary>
@@ -861,11 +861,11 @@ namespace Velratia
             double velocity;
             if (purgingSector)
             {
-                velocity = DataTypes.DataResources.GetStdDensityFrontAreaVelocity(qm2: qm2, qm3: qm3, rotorInnerRadius: rotorArea, rotorOuterRadius: rotorArea, desublimationAreaExhaust: 0);
-                return DataTypes.DataResources.GetEATR_with_purge_AHRI(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, stdDensityVelocity: velocity);
+                velocity = DataTypes.DataResources.GetStdDensityFrontAreaVelocity(qm2: qm2, qm3: qm3, areaSup: rotorArea, areaExt: rotorArea, screening: 0);
+                return DataTypes.DataResources.GetEATR_with_purge_AHRI(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, faceV: velocity);
             }
             double volumeFlow = DataTypes.DataResources.GetVolumeFlow(qm: qm2, t: t2, x: x2, pabs: pabs);
-            return DataTypes.DataResources.GetEATR_without_purge(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, rotorDiameter: rotorDiameter, leakageFactor: ((FoilSpacingType)foilSpacing).In(FoilSpacingType.EfficiencyVariant_6, FoilSpacingType.EfficiencyVariant_8, FoilSpacingType.EfficiencyVariant_10) ? 0.27 : 0.2, qVactualVariant: volumeFlow);
+            return DataTypes.DataResources.GetEATR_without_purge(foilSpacing: foilSpacing, rpm: rpm, dP22_11: dP22_11, rotorDiameter: rotorDiameter, rotorWidth: ((FoilSpacingType)foilSpacing).In(FoilSpacingType.EfficiencyVariant_6, FoilSpacingType.EfficiencyVariant_8, FoilSpacingType.EfficiencyVariant_10) ? 0.27 : 0.2, q02: volumeFlow);
         }
 
         /// <summary>
@@ -1013,12 +1013,12 @@ namespace Velratia
             // past the saturation line at the given temperature can still pass, because warmer air
             // holds more moisture.
             double temperatureCheck = temperature + 0.1;
-            double enthalpyCheck = Psychro.htx2(t: temperatureCheck, x: moistureContent);
+            double enthalpyCheck = Psycro.htx2(t: temperatureCheck, x: moistureContent);
             double pressureCheck = barometricPressure;
 
             // Any non-zero result from chth is reported as INVALID_SATURATION_LINE. The specific
             // Psychro code is not passed on.
-            if (Psychro.chth(t: temperatureCheck, h: enthalpyCheck, pabs: pressureCheck) != (int)ErrorType.NO_ERROR)
+            if (Psycro.chth(t: temperatureCheck, h: enthalpyCheck, Pt: pressureCheck) != (int)ErrorType.NO_ERROR)
                 return (int)ErrorType.INVALID_SATURATION_LINE;
 
             return (int)ErrorType.NO_ERROR;

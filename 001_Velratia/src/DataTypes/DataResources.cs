@@ -1,5 +1,5 @@
 using Velratia.Enums;
-using Velratia.Mollier;
+using Synefen.Fenlazo.Mollier;
 
 namespace Velratia.DataTypes
 {
