@@ -1,6 +1,6 @@
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
-using MigraDoc.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Shapes;
+using MigraDocCore.DocumentObjectModel.Tables;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
 using SelectVelratia.Domain.Services;
@@ -13,9 +13,10 @@ using System.Linq;
 using ObveZo.Domain.Types;
 using System.CodeDom;
 using System.Windows.Forms;
-using Core;
-using Color = MigraDoc.DocumentObjectModel.Color;
-using Image = MigraDoc.DocumentObjectModel.Shapes.Image;
+using Color = MigraDocCore.DocumentObjectModel.Color;
+using Image = MigraDocCore.DocumentObjectModel.Shapes.Image;
+using ImageSource = MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes.ImageSource;
+using UnitType = SelectVelratia.Domain.Enums.UnitType;
 
 namespace ObveZo.Domain.Helpers
 {
@@ -84,9 +85,8 @@ namespace ObveZo.Domain.Helpers
         private static Document CreateCalculationPDF(PDFData Data, Document document, RotorImagePropertyData rotorImageProps)
         {
             var section = document.AddSection();
-            // MigraDoc accepts an image source of the form "base64:" followed by encoded data, so
-            // no temporary file is written.
-            section.Headers.Primary.AddImage($"base64:{rotorImageProps.ObveZoSmall}");
+            // The image is handed over from its base64 text, so no temporary file is written.
+            section.Headers.Primary.AddImage(Base64Image(rotorImageProps.ObveZoSmall));
             section.PageSetup.TopMargin = Unit.FromCentimeter(2.5);
             section.PageSetup.BottomMargin = Unit.FromCentimeter(2);
 
@@ -128,7 +128,7 @@ namespace ObveZo.Domain.Helpers
                     // The logo sits in column 2, right-aligned against the margin, at 5.5 cm
                     // inside a 6 cm column.
                     Paragraph paragraph = row.Cells[2].AddParagraph();
-                    Image ahriImage = paragraph.AddImage("base64:" + imageAsBase64);
+                    Image ahriImage = paragraph.AddImage(Base64Image(imageAsBase64));
                     ahriImage.Width = Unit.FromCentimeter(5.5);
                     paragraph.Format.Alignment = ParagraphAlignment.Right;
                     ahriImage.RelativeHorizontal = RelativeHorizontal.Margin;
@@ -188,7 +188,7 @@ namespace ObveZo.Domain.Helpers
             // This logo goes into column 2 of the version-text row, the last footer row, not the
             // row holding the AHRI logo.
             Paragraph pictureParagraph = row.Cells[2].AddParagraph();
-            Image image = pictureParagraph.AddImage("base64:" + imageAsStringBase64);
+            Image image = pictureParagraph.AddImage(Base64Image(imageAsStringBase64));
             image.Width = Unit.FromCentimeter(6.5);
             pictureParagraph.Format.Alignment = ParagraphAlignment.Left;
 
@@ -271,7 +271,7 @@ namespace ObveZo.Domain.Helpers
                 byte[] bitmapData = localMemoryStream1.ToArray();
                 var str64 = Convert.ToBase64String(bitmapData);
                 var sectionNew = document.AddSection();
-                sectionNew.AddImage($"base64:{str64}");
+                sectionNew.AddImage(Base64Image(str64));
                 // Add leakage data
                 Table leakageTable = CreateLeakageDataTableForOACFEATR();
                 AddLeakageDataForOACFEATR(leakageTable, Data.OACFEATRData);
@@ -639,7 +639,7 @@ namespace ObveZo.Domain.Helpers
                     }
                 }
 
-                Image image = row.Cells[6].AddImage("base64:" + imageAsBase64);
+                Image image = row.Cells[6].AddImage(Base64Image(imageAsBase64));
                 image.Width = Unit.FromCentimeter(4.0);
             }
 
@@ -664,48 +664,48 @@ namespace ObveZo.Domain.Helpers
                 {
                     if (roundedDiameter <= 2000)
                     {
-                        row.Cells[6].AddImage("base64:" + props.PURC_110_200);
+                        row.Cells[6].AddImage(Base64Image(props.PURC_110_200));
                     }
                     else
-                        row.Cells[6].AddImage("base64:" + props.PURC_201_250);
+                        row.Cells[6].AddImage(Base64Image(props.PURC_201_250));
                 }
                 else if (_casingType == CassetteCasingType.PURB)
                 {
                     if (roundedDiameter <= 1090)
                     {
-                        row.Cells[6].AddImage("base64:" + props.PURB_030_109);
+                        row.Cells[6].AddImage(Base64Image(props.PURB_030_109));
                     }
                     else if (roundedDiameter <= 2000)
                     {
-                        row.Cells[6].AddImage("base64:" + props.PURB_110_200);
+                        row.Cells[6].AddImage(Base64Image(props.PURB_110_200));
                     }
                     else
-                        row.Cells[6].AddImage("base64:" + props.PURB_201_250);
+                        row.Cells[6].AddImage(Base64Image(props.PURB_201_250));
                 }
                 else if (_casingType == CassetteCasingType.PURC)
                 {
                     if (roundedDiameter <= 2000)
                     {
-                        row.Cells[6].AddImage("base64:" + props.PURC_110_200);
+                        row.Cells[6].AddImage(Base64Image(props.PURC_110_200));
                     }
                     else
-                        row.Cells[6].AddImage("base64:" + props.PURC_201_250);
+                        row.Cells[6].AddImage(Base64Image(props.PURC_201_250));
                 }
                 else if (_casingType == CassetteCasingType.PURD)
                 {
                     if (roundedDiameter <= 2000)
                     {
-                        row.Cells[6].AddImage("base64:" + props.PURB_110_200);
+                        row.Cells[6].AddImage(Base64Image(props.PURB_110_200));
                     }
                     else
-                        row.Cells[6].AddImage("base64:" + props.PURB_201_250);
+                        row.Cells[6].AddImage(Base64Image(props.PURB_201_250));
                 }
             }
 
             if (_rotorType == RotorRotorType.PUMR)
             {
                 // PUMR always gets the same drawing, whatever its size.
-                row.Cells[6].AddImage("base64:" + props.PUMO_X_X);
+                row.Cells[6].AddImage(Base64Image(props.PUMO_X_X));
             }
         }
 
@@ -1144,11 +1144,23 @@ namespace ObveZo.Domain.Helpers
                 return value;
             }
         }
+
+        /// <summary>
+        /// An image source over base64-encoded image data, for AddImage.
+        /// </summary>
+        private static ImageSource.IImageSource Base64Image(string base64)
+        {
+            if (ImageSource.ImageSourceImpl == null)
+            {
+                ImageSource.ImageSourceImpl = new PdfSharpCore.Utils.ImageSharpImageSource<SixLabors.ImageSharp.PixelFormats.Rgba32>();
+            }
+            return ImageSource.FromBinary(Guid.NewGuid().ToString(), () => Convert.FromBase64String(base64));
+        }
         #endregion
 
         /// <summary>
         /// The Bitmap properties are disposed when rendered, so each instance serves one sheet. The
-        /// string properties hold base64 image data placed after the "base64:" prefix.
+        /// string properties hold base64 image data.
         /// </summary>
         public class RotorImagePropertyData
         {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using ObveZo.Domain.VelratiaModels;
-using ObveZo.Domain.Entities;
 using ObveZo.Domain.Helpers;
-using ObveZo.Domain.Model;
 using ObveZo.Domain.Services;
 using ObveZo.Domain.Types;
 using SelectVelratia.Domain.Entities;
@@ -123,7 +121,7 @@ using DataModel = SelectVelratia.Domain.Entities.SelectDataModel;
                 // no unit conversion. The filter below depends on HumidityEfficiency staying empty
                 // for such rows so that they are dropped. If neither season is selected, this
                 // branch runs but sets no efficiencies.
-                if ((!input.SelectedWinter || calcResWinter.ResultType == CalculationResultType.Ok) && (!input.SelectedSummer || calcResSummer.ResultType == CalculationResultType.Ok))
+                if ((!input.SelectedWinter || calcResWinter.ResultType == VelratiaResultType.CalculationOk) && (!input.SelectedSummer || calcResSummer.ResultType == VelratiaResultType.CalculationOk))
                 {
                     if (input.Unit == SelectVelratia.Domain.Enums.UnitType.SI)
                     {
@@ -187,7 +185,7 @@ using DataModel = SelectVelratia.Domain.Entities.SelectDataModel;
 
                     // The null and Ok checks repeat the guard above, so an unselected season never
                     // touches its row fields.
-                    if (input.SelectedWinter && calcResWinter != null && calcResWinter.ResultType == CalculationResultType.Ok)
+                    if (input.SelectedWinter && calcResWinter != null && calcResWinter.ResultType == VelratiaResultType.CalculationOk)
                     {
                         selectData.SetSupplyAirHumidityWinter(System.Math.Round(supplyAirHumidityWinter, 2));
                         selectData.SetAirVelocityWinter(System.Math.Round(calcResWinter.SupplyAirOutletVelocity, 2));
@@ -201,7 +199,7 @@ using DataModel = SelectVelratia.Domain.Entities.SelectDataModel;
                         selectData.SetEN308EfficiencyWinter(calcResWinter.TemperatureEffeciencyEn308 * 100);
                     }
 
-                    if (input.SelectedSummer && calcResSummer != null && calcResSummer.ResultType == CalculationResultType.Ok)
+                    if (input.SelectedSummer && calcResSummer != null && calcResSummer.ResultType == VelratiaResultType.CalculationOk)
                     {
                         selectData.SetSupplyAirHumiditySummer(System.Math.Round(supplyAirHumiditySummer, 2));
                         selectData.SetAirVelocitySummer(System.Math.Round(calcResSummer.SupplyAirOutletVelocity, 2));

@@ -26,13 +26,13 @@ namespace ObveZo.Domain.Lookup
 			{
 			  // The item value stays the non-AHRI enum value while only the label switches to the
 			  // AHRI name under AHRI.
-			  list.Add(new VelratiaTypeItem((int)RotorRotorType.Rotor, $"Rotor{(isAhri ? RotorRotorType.AhriRotor : RotorRotorType.Rotor)}"));
-			  list.Add(new VelratiaTypeItem((int)RotorRotorType.RotorMultipleConnectors, $"Rotor{(isAhri ? RotorRotorType.AhriRotorMultipleConnectors : RotorRotorType.RotorMultipleConnectors)}"));
+			  list.Add(new VelratiaTypeItem((int)RotorRotorType.PUML, $"Rotor{(isAhri ? RotorRotorType.PUSL : RotorRotorType.PUML)}"));
+			  list.Add(new VelratiaTypeItem((int)RotorRotorType.PURR, $"Rotor{(isAhri ? RotorRotorType.PUSR : RotorRotorType.PURR)}"));
 			} 
 		  else if (rotorSize > 250 && rotorSize <= 500)
 			{
-			  list.Add(new VelratiaTypeItem((int)RotorRotorType.Rotor, $"Rotor{(isAhri ? RotorRotorType.AhriRotor : RotorRotorType.Rotor)}"));
-			  list.Add(new VelratiaTypeItem((int)RotorRotorType.RotorOneConnector, $"Rotor{(isAhri ? RotorRotorType.AhriRotorOneConnector : RotorRotorType.RotorOneConnector)}"));
+			  list.Add(new VelratiaTypeItem((int)RotorRotorType.PUML, $"Rotor{(isAhri ? RotorRotorType.PUSL : RotorRotorType.PUML)}"));
+			  list.Add(new VelratiaTypeItem((int)RotorRotorType.PUMR, $"Rotor{(isAhri ? RotorRotorType.POSR : RotorRotorType.PUMR)}"));
 			}
 			return list;
 		}

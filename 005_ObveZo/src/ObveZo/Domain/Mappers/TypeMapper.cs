@@ -22,13 +22,13 @@ namespace ObveZo.Domain.Mappers
         {
             switch (calcDesignType)
             {
-                case VelratiaDesignType.RegAsorp: return velratia.CalculationDesignType.Type_031_Regasorp;
-                case VelratiaDesignType.NonHygroscopic: return velratia.CalculationDesignType.Type_001_NonHygroscopic;
-                case VelratiaDesignType.NonHygroscopicEdgeReinforced: return velratia.CalculationDesignType.Type_002_NonHygroscopic_EdgeReinforced;
-                case VelratiaDesignType.NonHygroscopicEpoxy: return velratia.CalculationDesignType.Type_003_NonHygroscopic_Epoxy;
-                case VelratiaDesignType.SemcoSorption: return velratia.CalculationDesignType.Type_021_SemcoSorption;
-                case VelratiaDesignType.SemcoSorptionEdgeReinforced: return velratia.CalculationDesignType.Type_022_SemcoSorption_EdgeReinforced;
-                case VelratiaDesignType.RegAsorpEdgeReinforced: return velratia.CalculationDesignType.Type_032_Regasorp_EdgeReinforced;
+                case VelratiaDesignType.RegAsorp: return velratia.CalculationDesignType.RegAsorp;
+                case VelratiaDesignType.NonHygroscopic: return velratia.CalculationDesignType.NonHygroscopic;
+                case VelratiaDesignType.NonHygroscopicEdgeReinforced: return velratia.CalculationDesignType.NonHygroscopicEdgeReinforced;
+                case VelratiaDesignType.NonHygroscopicEpoxy: return velratia.CalculationDesignType.NonHygroscopicEpoxy;
+                case VelratiaDesignType.MimezoSorption: return velratia.CalculationDesignType.Sorption;
+                case VelratiaDesignType.MimezoSorptionEdgeReinforced: return velratia.CalculationDesignType.SorptionEdgeReinforced;
+                case VelratiaDesignType.RegAsorpEdgeReinforced: return velratia.CalculationDesignType.RegAsorpEdgeReinforced;
                 default:
                     throw new Exception();
             }
@@ -43,14 +43,14 @@ namespace ObveZo.Domain.Mappers
         {
             switch (calcFoilSpacingType)
             {
-                case VelratiaFoilSpacingType.Height17: return velratia.CalculationFoilSpacingType.Height17;
-                case VelratiaFoilSpacingType.Height265: return velratia.CalculationFoilSpacingType.Height265;
-                case VelratiaFoilSpacingType.Height14: return velratia.CalculationFoilSpacingType.Height14;
-                case VelratiaFoilSpacingType.Height20: return velratia.CalculationFoilSpacingType.Height20;
-                case VelratiaFoilSpacingType.Height155: return velratia.CalculationFoilSpacingType.Height155;
-                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.CalculationFoilSpacingType.Width270Efficient21;
-                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.CalculationFoilSpacingType.Width270Efficient18;
-                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.CalculationFoilSpacingType.Width270Efficient16;
+                case VelratiaFoilSpacingType.Height17: return velratia.CalculationFoilSpacingType.OutputVariant5;
+                case VelratiaFoilSpacingType.Height265: return velratia.CalculationFoilSpacingType.OutputVariant1;
+                case VelratiaFoilSpacingType.Height14: return velratia.CalculationFoilSpacingType.OutputVariant9;
+                case VelratiaFoilSpacingType.Height20: return velratia.CalculationFoilSpacingType.OutputVariant3;
+                case VelratiaFoilSpacingType.Height155: return velratia.CalculationFoilSpacingType.OutputVariant7;
+                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.CalculationFoilSpacingType.OutputVariant6;
+                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.CalculationFoilSpacingType.OutputVariant8;
+                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.CalculationFoilSpacingType.OutputVariant10;
                 default:
                     throw new Exception();
             }
@@ -65,13 +65,13 @@ namespace ObveZo.Domain.Mappers
         {
             switch (pumlDesignType)
             {
-                case VelratiaDesignType.RegAsorp: return velratia.SeparateRotorDesignType.Type_031_Regasorp;
-                case VelratiaDesignType.NonHygroscopic: return velratia.SeparateRotorDesignType.Type_001_NonHygroscopic;
-                case VelratiaDesignType.NonHygroscopicEdgeReinforced: return velratia.SeparateRotorDesignType.Type_002_NonHygroscopic_EdgeReinforced;
-                case VelratiaDesignType.NonHygroscopicEpoxy: return velratia.SeparateRotorDesignType.Type_003_NonHygroscopic_Epoxy;
-                case VelratiaDesignType.SemcoSorption: return velratia.SeparateRotorDesignType.Type_021_SemcoSorption;
-                case VelratiaDesignType.SemcoSorptionEdgeReinforced: return velratia.SeparateRotorDesignType.Type_022_SemcoSorption_EdgeReinforced;
-                case VelratiaDesignType.RegAsorpEdgeReinforced: return velratia.SeparateRotorDesignType.Type_032_Regasorp_EdgeReinforced;
+                case VelratiaDesignType.RegAsorp: return velratia.SeparateRotorDesignType.RegAsorp;
+                case VelratiaDesignType.NonHygroscopic: return velratia.SeparateRotorDesignType.NonHygroscopic;
+                case VelratiaDesignType.NonHygroscopicEdgeReinforced: return velratia.SeparateRotorDesignType.NonHygroscopicEdgeReinforced;
+                case VelratiaDesignType.NonHygroscopicEpoxy: return velratia.SeparateRotorDesignType.NonHygroscopicEpoxy;
+                case VelratiaDesignType.MimezoSorption: return velratia.SeparateRotorDesignType.Sorption;
+                case VelratiaDesignType.MimezoSorptionEdgeReinforced: return velratia.SeparateRotorDesignType.SorptionEdgeReinforced;
+                case VelratiaDesignType.RegAsorpEdgeReinforced: return velratia.SeparateRotorDesignType.RegAsorpEdgeReinforced;
                 default:
                     throw new Exception();
             }
@@ -85,14 +85,14 @@ namespace ObveZo.Domain.Mappers
         {
             switch (pumlFoilSpacingType)
             {
-                case VelratiaFoilSpacingType.Height17: return velratia.SeparateRotorFoilSpacingType.Height17;
-                case VelratiaFoilSpacingType.Height265: return velratia.SeparateRotorFoilSpacingType.Height265;
-                case VelratiaFoilSpacingType.Height14: return velratia.SeparateRotorFoilSpacingType.Height14;
-                case VelratiaFoilSpacingType.Height20: return velratia.SeparateRotorFoilSpacingType.Height20;
-                case VelratiaFoilSpacingType.Height155: return velratia.SeparateRotorFoilSpacingType.Height155;
-                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.SeparateRotorFoilSpacingType.Width270Efficient21;
-                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.SeparateRotorFoilSpacingType.Width270Efficient18;
-                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.SeparateRotorFoilSpacingType.Width270Efficient16;
+                case VelratiaFoilSpacingType.Height17: return velratia.SeparateRotorFoilSpacingType.OutputVariant5;
+                case VelratiaFoilSpacingType.Height265: return velratia.SeparateRotorFoilSpacingType.OutputVariant1;
+                case VelratiaFoilSpacingType.Height14: return velratia.SeparateRotorFoilSpacingType.OutputVariant9;
+                case VelratiaFoilSpacingType.Height20: return velratia.SeparateRotorFoilSpacingType.OutputVariant3;
+                case VelratiaFoilSpacingType.Height155: return velratia.SeparateRotorFoilSpacingType.OutputVariant7;
+                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.SeparateRotorFoilSpacingType.OutputVariant6;
+                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.SeparateRotorFoilSpacingType.OutputVariant8;
+                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.SeparateRotorFoilSpacingType.OutputVariant10;
                 default:
                     throw new Exception();
             }
@@ -121,13 +121,13 @@ namespace ObveZo.Domain.Mappers
         {
             switch (pumlSectorizedType)
             {
-                case RotorSectorizedType.WoundNotSectorised: return velratia.SeparateRotorSectorizedType.WoundNotSectorised;
+                case RotorSectorizedType.WoundNotSectorised: return velratia.SeparateRotorSectorizedType.WoundNotSectorized;
                 case RotorSectorizedType.TwoSectors: return velratia.SeparateRotorSectorizedType.TwoSectors;
                 case RotorSectorizedType.FourSectors: return velratia.SeparateRotorSectorizedType.FourSectors;
                 case RotorSectorizedType.SixSectors: return velratia.SeparateRotorSectorizedType.SixSectors;
                 case RotorSectorizedType.SixSectorsOneRadial: return velratia.SeparateRotorSectorizedType.SixSectorsOneRadial;
                 case RotorSectorizedType.EightSectors: return velratia.SeparateRotorSectorizedType.EightSectors;
-                case RotorSectorizedType.EightSectorsOneRadial: return velratia.SeparateRotorSectorizedType.EightSectorsOneRadial;
+                case RotorSectorizedType.EightSectorsOneRadial: return velratia.SeparateRotorSectorizedType.EightSectorsOne1Radial;
                 default:
                     throw new Exception();
             }
@@ -155,7 +155,7 @@ namespace ObveZo.Domain.Mappers
             switch (pumlPeripheryDesignType)
             {
                 case RotorPeripheryDesignType.Standard: return velratia.SeparateRotorPeripheryDesignType.Standard;
-                case RotorPeripheryDesignType.Flat: return velratia.SeparateRotorPeripheryDesignType.Flat;
+                case RotorPeripheryDesignType.Flat: return velratia.SeparateRotorPeripheryDesignType.FlatSectorisedRotor;
                 case RotorPeripheryDesignType.ChainDrive: return velratia.SeparateRotorPeripheryDesignType.ChainDrive;
                 default:
                     throw new Exception();
@@ -171,9 +171,9 @@ namespace ObveZo.Domain.Mappers
             switch (pumlHudDesignType)
             {
                 case RotorHubDesignType.StandardWithBearings: return velratia.SeparateRotorHubDesignType.StandardWithBearings;
-                case RotorHubDesignType.Wide200HubWithBearings: return velratia.SeparateRotorHubDesignType.Wide200HubWithBearings;
-                case RotorHubDesignType.Wide200HubWithBushings: return velratia.SeparateRotorHubDesignType.Wide200HubWithBushings;
-                case RotorHubDesignType.Wide266HubWithBushings: return velratia.SeparateRotorHubDesignType.Wide266HubWithBushings;
+                case RotorHubDesignType.Wide200HubWithBearings: return velratia.SeparateRotorHubDesignType.Wide200WithBearings;
+                case RotorHubDesignType.Wide200HubWithBushings: return velratia.SeparateRotorHubDesignType.Wide200WithBushings;
+                case RotorHubDesignType.Wide266HubWithBushings: return velratia.SeparateRotorHubDesignType.Wide266WithBushings;
                 default:
                     throw new Exception();
             }
@@ -188,9 +188,9 @@ namespace ObveZo.Domain.Mappers
         {
             switch (pumlMaterialType)
             {
-                case VelratiaMaterialType.GalvanisedUninsulated: return velratia.SeparateRotorCaseMaterialType.GalvanisedUninsulated;
-                case VelratiaMaterialType.StainlessAisi304Uninsulated: return velratia.SeparateRotorCaseMaterialType.StainlessAisi304Uninsulated;
-                case VelratiaMaterialType.StainlessAisi316LUninsulated: return velratia.SeparateRotorCaseMaterialType.StainlessAisi316LUninsulated;
+                case VelratiaMaterialType.GalvanisedUninsulated: return velratia.SeparateRotorCaseMaterialType.Galvanised;
+                case VelratiaMaterialType.StainlessAisi304Uninsulated: return velratia.SeparateRotorCaseMaterialType.StainlessAisi304;
+                case VelratiaMaterialType.StainlessAisi316LUninsulated: return velratia.SeparateRotorCaseMaterialType.StainlessAisi316L;
                 case VelratiaMaterialType.GalvanisedInsulated: return velratia.SeparateRotorCaseMaterialType.GalvanisedInsulated;
                 case VelratiaMaterialType.StainlessAisi304Insulated: return velratia.SeparateRotorCaseMaterialType.StainlessAisi304Insulated;
                 case VelratiaMaterialType.StainlessAisi316LInsulated: return velratia.SeparateRotorCaseMaterialType.StainlessAisi316LInsulated;
@@ -236,13 +236,13 @@ namespace ObveZo.Domain.Mappers
         {
             switch (pumlDesignType)
             {
-                case VelratiaDesignType.RegAsorp: return velratia.CaseRotorDesignType.Type_000_Regasorp;
-                case VelratiaDesignType.NonHygroscopic: return velratia.CaseRotorDesignType.Type_001_NonHygroscopic;
-                case VelratiaDesignType.NonHygroscopicEdgeReinforced: return velratia.CaseRotorDesignType.Type_003_NonHygroscopic_EdgeReinforced;
-                case VelratiaDesignType.NonHygroscopicEpoxy: return velratia.CaseRotorDesignType.Type_005_NonHygroscopic_Epoxy;
-                case VelratiaDesignType.SemcoSorption: return velratia.CaseRotorDesignType.Type_007_SemcoSorption;
-                case VelratiaDesignType.SemcoSorptionEdgeReinforced: return velratia.CaseRotorDesignType.Type_008_SemcoSorption_EdgeReinforced;
-                case VelratiaDesignType.RegAsorpEdgeReinforced: return velratia.CaseRotorDesignType.Type_009_Regasorp_EdgeReinforced;
+                case VelratiaDesignType.RegAsorp: return velratia.CaseRotorDesignType.RegAsorp;
+                case VelratiaDesignType.NonHygroscopic: return velratia.CaseRotorDesignType.NonHygroscopicRotor;
+                case VelratiaDesignType.NonHygroscopicEdgeReinforced: return velratia.CaseRotorDesignType.EdgeReinforcedNonHygroscopicRotor;
+                case VelratiaDesignType.NonHygroscopicEpoxy: return velratia.CaseRotorDesignType.EpoxyCoatedNonHygroscopicRotor;
+                case VelratiaDesignType.MimezoSorption: return velratia.CaseRotorDesignType.MimezoSorption;
+                case VelratiaDesignType.MimezoSorptionEdgeReinforced: return velratia.CaseRotorDesignType.MimezoSorptionEdgeReinforced;
+                case VelratiaDesignType.RegAsorpEdgeReinforced: return velratia.CaseRotorDesignType.RegAsorpEdgeReinforced;
                 default:
                     throw new Exception();
             }
@@ -257,14 +257,14 @@ namespace ObveZo.Domain.Mappers
         {
             switch (pumlFoilSpacingType)
             {
-                case VelratiaFoilSpacingType.Height17: return velratia.CaseRotorRotorFoilSpacingType.Height17;
-                case VelratiaFoilSpacingType.Height265: return velratia.CaseRotorRotorFoilSpacingType.Height265;
-                case VelratiaFoilSpacingType.Height14: return velratia.CaseRotorRotorFoilSpacingType.Height14;
-                case VelratiaFoilSpacingType.Height20: return velratia.CaseRotorRotorFoilSpacingType.Height20;
-                case VelratiaFoilSpacingType.Height155: return velratia.CaseRotorRotorFoilSpacingType.Height155;
-                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.CaseRotorRotorFoilSpacingType.Witdh270Height21;
-                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.CaseRotorRotorFoilSpacingType.Witdh270Height18;
-                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.CaseRotorRotorFoilSpacingType.Witdh270Height16;
+                case VelratiaFoilSpacingType.Height17: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant5;
+                case VelratiaFoilSpacingType.Height265: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant1;
+                case VelratiaFoilSpacingType.Height14: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant9;
+                case VelratiaFoilSpacingType.Height20: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant3;
+                case VelratiaFoilSpacingType.Height155: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant7;
+                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant6;
+                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant8;
+                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.CaseRotorRotorFoilSpacingType.OutputVariant10;
                 default:
                     throw new Exception();
             }
@@ -465,14 +465,14 @@ namespace ObveZo.Domain.Mappers
         {
             switch (purrFoilSpacingType)
             {
-                case VelratiaFoilSpacingType.Height17: return velratia.CassetteRotorFoilSpacingType.Height17;
-                case VelratiaFoilSpacingType.Height265: return velratia.CassetteRotorFoilSpacingType.Height265;
-                case VelratiaFoilSpacingType.Height14: return velratia.CassetteRotorFoilSpacingType.Height14;
-                case VelratiaFoilSpacingType.Height20: return velratia.CassetteRotorFoilSpacingType.Height20;
-                case VelratiaFoilSpacingType.Height155: return velratia.CassetteRotorFoilSpacingType.Height155;
-                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.CassetteRotorFoilSpacingType.Width270Efficient21;
-                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.CassetteRotorFoilSpacingType.Width270Efficient18;
-                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.CassetteRotorFoilSpacingType.Width270Efficient16;
+                case VelratiaFoilSpacingType.Height17: return velratia.CassetteRotorFoilSpacingType.OutputVariant5;
+                case VelratiaFoilSpacingType.Height265: return velratia.CassetteRotorFoilSpacingType.OutputVariant1;
+                case VelratiaFoilSpacingType.Height14: return velratia.CassetteRotorFoilSpacingType.OutputVariant9;
+                case VelratiaFoilSpacingType.Height20: return velratia.CassetteRotorFoilSpacingType.OutputVariant3;
+                case VelratiaFoilSpacingType.Height155: return velratia.CassetteRotorFoilSpacingType.OutputVariant7;
+                case VelratiaFoilSpacingType.Width270Efficient16: return velratia.CassetteRotorFoilSpacingType.OutputVariant10;
+                case VelratiaFoilSpacingType.Width270Efficient18: return velratia.CassetteRotorFoilSpacingType.OutputVariant8;
+                case VelratiaFoilSpacingType.Width270Efficient21: return velratia.CassetteRotorFoilSpacingType.OutputVariant6;
                 default:
                     throw new Exception();
             }
@@ -549,10 +549,10 @@ namespace ObveZo.Domain.Mappers
         {
             switch (purrMaterialType)
             {
-                case CassetteMaterialType.GalvanizedSheetSteel: return velratia.CassetteCasingCaseMaterialType.GalvanizedSheetSteel;
-                case CassetteMaterialType.Stainless304: return velratia.CassetteCasingCaseMaterialType.Stainless304;
-                case CassetteMaterialType.Stainless316L: return velratia.CassetteCasingCaseMaterialType.Stainless316L;
-                case CassetteMaterialType.AlZnCoatedSheetSteel: return velratia.CassetteCasingCaseMaterialType.AlZnCoatedSheetSteel;
+                case CassetteMaterialType.GalvanizedSheetSteel: return velratia.CassetteCasingCaseMaterialType.Galvanised;
+                case CassetteMaterialType.Stainless304: return velratia.CassetteCasingCaseMaterialType.StainlessAisi304;
+                case CassetteMaterialType.Stainless316L: return velratia.CassetteCasingCaseMaterialType.StainlessAisi316L;
+                case CassetteMaterialType.AlZnCoatedSheetSteel: return velratia.CassetteCasingCaseMaterialType.StainlessAisi316LInsulated;
                 default:
                     throw new Exception();
             }

@@ -153,7 +153,7 @@ namespace ObveZo.Domain.Services
             VelratiaModels.CalculationModel model = new VelratiaModels.CalculationModel()
             {
                 SerialNumber = VelratiaContext.GetSerialNumber(),
-                Diameter = input.Diameter / 100,
+                Diameter = input.Diameter / 100.0,
                 DesignType = input.RotorDesign,
                 FoilSpacingType = input.FoilSpacing,
                 RotorSpeed = input.RotationalSpeed,
@@ -269,7 +269,7 @@ namespace ObveZo.Domain.Services
             var model = new VelratiaModels.CalculationModel
             {
                 SerialNumber = VelratiaContext.GetSerialNumber(),
-                Diameter = input.Diameter / 100,
+                Diameter = input.Diameter / 100.0,
                 DesignType = input.RotorDesign,
                 FoilSpacingType = input.FoilSpacing,
                 RotorSpeed = input.RotationalSpeed,
@@ -346,7 +346,7 @@ namespace ObveZo.Domain.Services
             VelratiaService service = new VelratiaService();
 
             double[] values = new double[7];
-            Synefen.Fenlazo.Mollier.MoistAir mA;
+            Synefen.Fenlazo.Mollier.MoistAirServices mA;
 
             var result = service.CalculateAHRI(model);
 
@@ -367,7 +367,7 @@ namespace ObveZo.Domain.Services
             bool useCaseSorption = new List<Types.VelratiaDesignType>
             {
                Types.VelratiaDesignType.RegAsorp,
-               Types.VelratiaDesignType.SemcoSorption
+               Types.VelratiaDesignType.MimezoSorption
             }.Contains(model.DesignType);
 
             // Speed and pressure difference are changed only after result and the first result2

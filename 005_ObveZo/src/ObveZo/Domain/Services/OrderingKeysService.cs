@@ -432,7 +432,7 @@ namespace ObveZo.Domain.Services
                 case VelratiaDesignType.NonHygroscopicEpoxy:
                     return TranslationService.GetPhrase("not_applicable");
                 case VelratiaDesignType.RegAsorp:
-                case VelratiaDesignType.SemcoSorption:
+                case VelratiaDesignType.MimezoSorption:
                     if (diameter < 2500)
                     {
                         deliveryTime = 12;
@@ -446,7 +446,7 @@ namespace ObveZo.Domain.Services
                         deliveryTime = 27;
                     }
                     break;
-                case VelratiaDesignType.SemcoSorptionEdgeReinforced:
+                case VelratiaDesignType.MimezoSorptionEdgeReinforced:
                 case VelratiaDesignType.RegAsorpEdgeReinforced:
                     if (diameter < 2500)
                     {

@@ -1,21 +1,13 @@
 using System;
 using Velratia.Wrapper;
 using ObveZo.Domain.Mappers;
-using ObveZo.Declarations.Declarations;
 using ObveZo.Domain.VelratiaModels;
-using Core.Log;
-using ObveZo.Declarations.Extensions;
 using Newtonsoft.Json;
-using Core.Wrappers;
-using SelectVelratia.Domain.Models;
-using Synefen.Fenlazo.Custom;
 using Velratia.Wrapper.Types;
 using Velratia.Wrapper.Model;
-using Synefen.Fenlazo.Declarations.Materials;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
-using SelectVelratia.Domain.Logger;
-using VelratiaWrapper = Velratia.Wrapper.Services.VelratiaWrapper;
+using VelratiaWrapper = ObveZo.Domain.VelratiaWrapper;
 
 namespace ObveZo.Domain.Services
 {
@@ -41,8 +33,8 @@ namespace ObveZo.Domain.Services
             {
                 SerialNumber = serialNumber,
                 Diameter = 150,
-                Design = CalculationDesignType.Conventional,
-                FoilSpacing = CalculationFoilSpacingType.ThreeMillimeter,
+                Design = CalculationDesignType.NonHygroscopic,
+                FoilSpacing = CalculationFoilSpacingType.OutputVariant1,
                 RotorSpeed = 20,
                 BarometricPressure = 101_325,
                 SupplyAirInletTemperature = 0,
@@ -55,9 +47,9 @@ namespace ObveZo.Domain.Services
             };
             CalculationResultModel result = new VelratiaWrapper().CalculateRotor(calc);
 
-            // Only FoilSpacingMissing rejects the serial number. Every other result type,
+            // Only InvalidSerialNumber rejects the serial number. Every other result type,
             // including other errors, counts as valid.
-            if ((result.ResultType == ResultType.FoilSpacingMissing))
+            if ((result.ResultType == ResultType.InvalidSerialNumber))
             {
                 return false;
             }
@@ -99,7 +91,7 @@ namespace ObveZo.Domain.Services
             // only by CalculateAHRI.
             return new VelratiaCalculationResult
             {
-                ResultType = result.ResultType,
+                ResultType = (Types.VelratiaResultType)result.ResultType,
 
                 PowerTotal = result.PowerTotal,
                 PowerSensibel = result.PowerSensibel,
@@ -174,7 +166,7 @@ namespace ObveZo.Domain.Services
 
                 return new VelratiaCalculationResult
                 {
-                    ResultType = result.ResultType,
+                    ResultType = (Types.VelratiaResultType)result.ResultType,
 
                     PowerTotal = result.PowerTotal,
                     PowerSensibel = result.PowerSensibel,
@@ -224,7 +216,7 @@ namespace ObveZo.Domain.Services
 
             return new VelratiaCalculationResult
             {
-                ResultType = result.ResultType,
+                ResultType = (Types.VelratiaResultType)result.ResultType,
 
                 PowerTotal = result.PowerTotal,
                 PowerSensibel = result.PowerSensibel,
@@ -298,14 +290,14 @@ namespace ObveZo.Domain.Services
             {
                 switch (separateRotor.RotorType)
                 {
-                    case SeparateRotorRotorType.Conventional:
-                        separateRotor.RotorType = SeparateRotorRotorType.ConventionalAHRI;
+                    case SeparateRotorRotorType.PUML:
+                        separateRotor.RotorType = SeparateRotorRotorType.PUSL;
                         break;
-                    case SeparateRotorRotorType.HeatRecoveryOnly:
-                        separateRotor.RotorType = SeparateRotorRotorType.HeatRecoveryOnlyAHRI;
+                    case SeparateRotorRotorType.PUMR:
+                        separateRotor.RotorType = SeparateRotorRotorType.POSR;
                         break;
-                    case SeparateRotorRotorType.DedicatedOutdoorAir:
-                        separateRotor.RotorType = SeparateRotorRotorType.DedicatedOutdoorAirAHRI;
+                    case SeparateRotorRotorType.PURR:
+                        separateRotor.RotorType = SeparateRotorRotorType.PUSR;
                         break;
                 }
             }
@@ -318,16 +310,16 @@ namespace ObveZo.Domain.Services
             // adds nothing to the weight.
             int price = 0;
             int weight = 0;
-            ResultType priceResult = ResultType.Ok;
+            ResultType priceResult = ResultType.CalculationOk;
 
             // When the ordering-code lookup fails, no price or weight lookup is made and both
             // totals are returned as 0. OrderingCodeList is still taken from the failed result.
-            if (result.ResultType == ResultType.Ok)
+            if (result.ResultType == ResultType.CalculationOk)
             {
                 foreach(var orderingCode in result.OrderingCode)
                 {
                     var priceResultModel = ecoventWrapper.GetOrderingCodePrice(model.SerialNumber, orderingCode);
-                    if (priceResultModel.ResultType == ResultType.Ok)
+                    if (priceResultModel.ResultType == ResultType.CalculationOk)
                     {
                         price += priceResultModel.Price;
                     }
@@ -338,7 +330,7 @@ namespace ObveZo.Domain.Services
                         priceResult = priceResultModel.ResultType;
                     }
                     var weightResultModel = ecoventWrapper.GetOrderingCodeWeight(model.SerialNumber, orderingCode);
-                    if (weightResultModel.ResultType == ResultType.Ok)
+                    if (weightResultModel.ResultType == ResultType.CalculationOk)
                     {
                         weight += weightResultModel.Weight;
                     }
@@ -347,7 +339,7 @@ namespace ObveZo.Domain.Services
 
             return new VelratiaResult
             {
-                ResultType = result.ResultType,
+                ResultType = (Types.VelratiaResultType)result.ResultType,
                 OrderingCodeList = result.OrderingCode,
                 Price = price,
                 PriceResult = priceResult,
@@ -363,14 +355,14 @@ namespace ObveZo.Domain.Services
         public VelratiaCaseResult CaseOrderingCodes(CaseModel model)
         {
             int designVariant = 0;
-            CaseRotorDesignType rotorDesign = CaseRotorDesignType.Wooden;
-            // A diameter from 250 to 300 inclusive selects the small wooden rotor design and
-            // design variant 2. That variant is then used for the rotor, the case and the drive
-            // alike. Any other diameter keeps the wooden design with variant 0.
+            CaseRotorDesignType rotorDesign = CaseRotorDesignType.NonHygroscopicRotor;
+            // A diameter from 250 to 300 inclusive selects the small rotor, design variant 2. That
+            // variant is then used for the rotor, the case and the drive alike. Any other diameter
+            // keeps variant 0. Both sizes have the non-hygroscopic rotor design.
             if (model.Diameter >= 250 && model.Diameter <= 300)
             {
                 designVariant = 2;
-                rotorDesign = CaseRotorDesignType.WoodenSmall;
+                rotorDesign = CaseRotorDesignType.NonHygroscopicRotor;
             }
 
             CaseRotorModel caseRotor = new CaseRotorModel
@@ -421,7 +413,7 @@ namespace ObveZo.Domain.Services
 
             // If the lookup fails, both ordering codes stay empty strings and all price and weight
             // figures stay 0. Only ResultType then shows the failure.
-            if (result.ResultType == ResultType.Ok)
+            if (result.ResultType == ResultType.CalculationOk)
             {
                 foreach (string orderingCode in result.OrderingCode)
                 {
@@ -433,12 +425,12 @@ namespace ObveZo.Domain.Services
                     {
                         caseOrderingCode = orderingCode;
                         var priceResultModel = ecoventWrapper.GetOrderingCodePrice(model.SerialNumber, orderingCode);
-                        if (priceResultModel.ResultType == ResultType.Ok)
+                        if (priceResultModel.ResultType == ResultType.CalculationOk)
                         {
                             casePrice += priceResultModel.Price;
                         }
                         var weightResultModel = ecoventWrapper.GetOrderingCodeWeight(model.SerialNumber, orderingCode);
-                        if (weightResultModel.ResultType == ResultType.Ok)
+                        if (weightResultModel.ResultType == ResultType.CalculationOk)
                         {
                             caseWeight += weightResultModel.Weight;
                         }
@@ -447,12 +439,12 @@ namespace ObveZo.Domain.Services
                     {
                         driveOrderingCode = orderingCode;
                         var priceResultModel = ecoventWrapper.GetOrderingCodePrice(model.SerialNumber, orderingCode);
-                        if (priceResultModel.ResultType == ResultType.Ok)
+                        if (priceResultModel.ResultType == ResultType.CalculationOk)
                         {
                             drivePrice += priceResultModel.Price;
                         }
                         var weightResultModel = ecoventWrapper.GetOrderingCodeWeight(model.SerialNumber, orderingCode);
-                        if (weightResultModel.ResultType == ResultType.Ok)
+                        if (weightResultModel.ResultType == ResultType.CalculationOk)
                         {
                             driveWeight += weightResultModel.Weight;
                         }
@@ -462,7 +454,7 @@ namespace ObveZo.Domain.Services
 
             return new VelratiaCaseResult
             {
-                ResultType = result.ResultType,
+                ResultType = (Types.VelratiaResultType)result.ResultType,
                 CaseOrderingCode = caseOrderingCode,
                 CasePrice = casePrice,
                 CaseWeight = caseWeight,
@@ -483,7 +475,7 @@ namespace ObveZo.Domain.Services
             {
                 SerialNumber = model.SerialNumber,
 
-                CasingType = isAhri ? CassetteCasingCasingType.ConventionalAHRI : TypeMapper.PurrCasingType(model.CasingType),
+                CasingType = isAhri ? CassetteCasingCasingType.PUSA : TypeMapper.PurrCasingType(model.CasingType),
                 RotorDiam = model.Diameter,
                 foilSpacing = TypeMapper.PurrFoilSpacingType(model.FoilSpacingType),
                 Width = model.Width,
@@ -505,17 +497,17 @@ namespace ObveZo.Domain.Services
             int price = 0;
             int weight = 0;
 
-            if (result.ResultType == ResultType.Ok)
+            if (result.ResultType == ResultType.CalculationOk)
             {
                 foreach(var orderingCode in result.OrderingCode)
                 {
                     var priceResultModel = ecoventWrapper.GetOrderingCodePrice(model.SerialNumber, orderingCode);
-                    if (priceResultModel.ResultType == ResultType.Ok)
+                    if (priceResultModel.ResultType == ResultType.CalculationOk)
                     {
                         price += priceResultModel.Price;
                     }
                     var weightResultModel = ecoventWrapper.GetOrderingCodeWeight(model.SerialNumber, orderingCode);
-                    if (weightResultModel.ResultType == ResultType.Ok)
+                    if (weightResultModel.ResultType == ResultType.CalculationOk)
                     {
                         weight += weightResultModel.Weight;
                     }
@@ -524,7 +516,7 @@ namespace ObveZo.Domain.Services
 
             return new VelratiaResult
             {
-                ResultType = result.ResultType,
+                ResultType = (Types.VelratiaResultType)result.ResultType,
                 OrderingCodeList = result.OrderingCode,
                 Price = price,
                 Weight = weight

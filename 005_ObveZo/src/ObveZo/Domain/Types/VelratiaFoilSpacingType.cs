@@ -10,8 +10,8 @@ namespace ObveZo.Domain.Types
     Height14 = 5,
     Height20 = 6,
     Height155 = 8,
-    Width270Efficient21 = 10,
+    Width270Efficient21 = 12,
     Width270Efficient18 = 11,
-    Width270Efficient16 = 12
+    Width270Efficient16 = 10
   }
 }

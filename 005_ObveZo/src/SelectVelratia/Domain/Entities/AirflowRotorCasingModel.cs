@@ -1,4 +1,3 @@
-using SelectVelratia.Domain.VelratiaModels;
 
 namespace SelectVelratia.Domain.Entities
 {

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
-using SelectVelratia.Domain.Services;
 
 namespace SelectVelratia.Domain.Helpers
 {

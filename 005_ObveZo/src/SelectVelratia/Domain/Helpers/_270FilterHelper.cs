@@ -86,9 +86,9 @@ namespace SelectVelratia.Domain.Helpers
         {
             switch (Foilspacing)
             {
-                case VelratiaFoilSpacingType.Vector270Sma:
-                case VelratiaFoilSpacingType.Vector270Med:
-                case VelratiaFoilSpacingType.Vector270Lar:
+                case VelratiaFoilSpacingType.Width270Efficient16:
+                case VelratiaFoilSpacingType.Width270Efficient18:
+                case VelratiaFoilSpacingType.Width270Efficient21:
                     return true;
                 default:
                     return false;

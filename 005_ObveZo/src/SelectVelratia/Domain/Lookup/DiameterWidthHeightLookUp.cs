@@ -275,12 +275,13 @@ namespace SelectVelratia.Domain.Lookup
             // comes from the bucketed large-rotor table.
             if (width < 264 || height < 265)
             {
-                // These are exact-match lookups on the minimum offsets, not range checks. A width
-                // that equals no row's MinWidth gives null here.
+                // These are exact-match lookups on each row's smallest casing, its diameter plus
+                // the minimum offset, not range checks. A width that equals no row's smallest
+                // casing width gives null here.
                 var byWidth =
-                    DiameterLookupListLow.FirstOrDefault(c => c.MinWidth == width);
+                    DiameterLookupListLow.FirstOrDefault(c => c.Diameter + c.MinWidth == width);
                 var byHeight =
-                    DiameterLookupListLow.FirstOrDefault(c => c.MinHeight == height);
+                    DiameterLookupListLow.FirstOrDefault(c => c.Diameter + c.MinHeight == height);
                 if (byWidth != null && byHeight != null)
                 {
                     if (byHeight.Depth >= byWidth.Depth)

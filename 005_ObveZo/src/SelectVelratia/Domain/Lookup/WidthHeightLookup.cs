@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using SelectVelratia.Domain.VelratiaModels;
 
 namespace SelectVelratia.Domain.Lookup
 {
