@@ -1,14 +1,10 @@
 using System.Windows.Forms;
 
 using ObveZo;
-using ObveZo.Presenters;
-using ObveZo.Dialogs;
 using SelectVelratia.Domain;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Services;
 using SelectVelratia.Domain.Enums;
-using Pdf = MigraDoc.DocumentObjectModel;
-using Pdf2 = MigraDoc.Rendering;
 
 namespace ObveZo.Controls
 {

@@ -1,4 +1,3 @@
-using Core;
 using DevExpress.XtraGrid.Views.Grid;
 using ObveZo;
 using ObveZo.Controls;

@@ -3,7 +3,6 @@ namespace ObveZo.Controls
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using ObveZo.Controls.InputControls;
 
     public partial class CalculationControl
     {

@@ -1,14 +1,11 @@
-using Core;
 using ObveZo.Domain.Lookup;
 using ObveZo.Domain.Services;
 using ObveZo.Domain.Types;
-using ObveZo.Domain.Validation;
 using ObveZo.Metrics;
 using ObveZo.Model;
 using ObveZo.Services;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
-using SelectVelratia.Domain.Environment;
 using SelectVelratia.Domain.Factories;
 using SelectVelratia.Domain.Model;
 using SelectVelratia.Domain.Services;

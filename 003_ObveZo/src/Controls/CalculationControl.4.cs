@@ -1,33 +1,23 @@
 using DevExpress.XtraBars.Navigation;
-using ObveZo.Jobs;
 using ObveZo.Properties;
-using ObveZo.Utils;
-using ObveZo.Views;
 using SelectVelratia.Domain;
 using Velratia.Wrapper.Model;
-using SelectVelratia.Domain.Control;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
 using SelectVelratia.Domain.Exceptions;
-using SelectVelratia.Domain.NativeWrapper;
 using SelectVelratia.Domain.Services;
-using SelectVelratia.Domain.ViewModels.Base;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
 using SelectVelratia.Domain.Model;
-using SelectVelratia.Domain.Communication;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Velratia.Wrapper;
 using DevExpress.XtraEditors;
-using PuralCasingAutoCalc;
 using System.Windows;
 using System.Diagnostics.Eventing.Reader;
-using PuralPhiPsiBomLogik;
-using PuralCaseSettings;
 
 namespace ObveZo.Controls
 {
@@ -183,13 +173,13 @@ namespace ObveZo.Controls
             // re-enabled.
             switch (navigationPane.SelectedPageIndex)
             {
-                case (int)ControlView.INPUT:
+                case (int)Types.NavigationPageType.Input:
                     controlsToValidate = _controlsToValidateInput;
                     break;
-                case (int)ControlView.CALCULATION:
+                case (int)Types.NavigationPageType.Calculation:
                     controlsToValidate = _controlsToValidateCalculation;
                     break;
-                case (int)ControlView.ORDERING_KEYS:
+                case (int)Types.NavigationPageType.OrderingKeys:
                     controlsToValidate = _controlsToValidateOrderingKeys;
                     break;
             }

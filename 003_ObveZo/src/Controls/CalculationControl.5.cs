@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Core;
 using DevExpress.XtraEditors;
 using Synefen.Fenlazo.Mollier;
 using log4net;

@@ -1,4 +1,4 @@
-using Core;
+using SelectVelratia.Domain.Extensions;
 using ObveZo.Domain.Helpers;
 using Synefen.Fenlazo.Mollier;
 using SelectVelratia.Domain.Entities;

@@ -1,16 +1,6 @@
 namespace ObveZo.Controls {
     public partial class CalculationControl : System.Windows.Forms.UserControl
     {
-        private System.Windows.Forms.Panel panel5;
-        private System.Windows.Forms.Label lblInputSelectType;
-        private System.Windows.Forms.RadioButton rbInputTableSelect;
-        private System.Windows.Forms.RadioButton rbInputDirectSelect;
-        private DevExpress.XtraGrid.GridControl gridControl;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraEditors.SeparatorControl separatorControl2;
-        private DevExpress.XtraEditors.SeparatorControl separatorControl1;
-        private DevExpress.XtraBars.Navigation.NavigationPane navigationPane;
 
         private void InitializeComponentPart9()
         {

@@ -1,4 +1,3 @@
-using Core;
 using ObveZo.Domain.Types;
 using ObveZo.Extensions;
 using ObveZo.Model;

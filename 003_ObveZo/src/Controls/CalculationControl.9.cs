@@ -1,6 +1,6 @@
 using DevExpress.XtraBars.Navigation;
 using ObveZo.Domain;
-using ObveZo.Extension;
+using ObveZo.Extensions;
 using ObveZo.Model;
 using ObveZo.Types;
 using SelectVelratia.Domain.Services;

@@ -3,20 +3,14 @@ using Microsoft.Win32;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
 using SelectVelratia.Domain.Model;
-using SelectVelratia.Domain.Org.Ixterex.SOA.Store;
 using SelectVelratia.Domain.Services;
 using System;
 using System.Collections.Generic;
 using ObveZo.Domain.Types;
-using SelectVelratia.Domain.Util;
-using ObveZo.ViewModel;
 using DevExpress.XtraBars;
-using SelectVelratia.Domain.Caching;
 using SelectVelratia.Domain.Extensions;
 using System.Web;
 using Newtonsoft.Json;
-using SelectVelratia.Domain.PDF;
-using Core;
 
 namespace ObveZo.Controls
 {

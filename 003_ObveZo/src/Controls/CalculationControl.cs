@@ -8,36 +8,20 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using ObveZo.Domain.Core;
-using ObveZo.Domain.Entities;
 using ObveZo.Domain.Lookup;
 using ObveZo.Model;
-using ObveZo.Output;
 using ObveZo.Services;
 using log4net;
 using DevExpress.XtraBars.Navigation;
 using Microsoft.VisualBasic.FileIO;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Shapes;
 using Newtonsoft.Json;
 using Velratia.Wrapper;
-using MigraDoc.Rendering;
 using System.Windows.Forms.VisualStyles;
 using ObveZo.Domain;
 using ObveZo.Properties;
-using ObveZo.Database;
-using ObveZo.Domain.Repository;
-using MigraDoc.DocumentObjectModel.IO;
-using ObveZo.Utils;
 using SelectVelratia.Domain;
 using SelectVelratia.Domain.Model;
-using SelectVelratia.Domain.Resources;
 using SelectVelratia.Domain.Services;
-using PdfSharp;
-using PdfSharp.Pdf;
-using PdfSharp.Drawing;
-using ObveZo.Output.Helpers;
-using PdfSharp.Pdf.IO;
 
 namespace ObveZo.Controls
 {

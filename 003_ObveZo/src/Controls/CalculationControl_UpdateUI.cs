@@ -1,9 +1,8 @@
 using log4net;
 using System.Windows.Forms;
 using System;
-using Core;
 using ObveZo.Domain.VelratiaModels;
-using Velratia.Wrapper.Models;
+using Velratia.Wrapper.Model;
 using Velratia.Wrapper.Types;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
@@ -11,7 +10,6 @@ using SelectVelratia.Domain.Extensions;
 using SelectVelratia.Domain.Helpers;
 using SelectVelratia.Domain.Model;
 using SelectVelratia.Domain.Services;
-using Type = Velratia.Wrapper.Types.Type;
 using System.Linq;
 using ObveZo.Domain.Helpers;
 using ObveZo.Extensions;
@@ -282,7 +280,7 @@ namespace ObveZo.Controls
 
         }
 
-        private void PopulatePriceAndWeight(int price, int weight, ResultType resultType = ResultType.Unknown)
+        private void PopulatePriceAndWeight(int price, int weight, ResultType resultType = ResultType.UndefinedError)
         {
             // Hidden first so the custom-made notice only shows when this result asks for it.
             pnlPriceInformation.Visible = false;

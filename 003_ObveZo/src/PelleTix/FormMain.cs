@@ -10,15 +10,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ObveZo;
-using Core;
 using SelectVelratia.Domain.Model;
-using ObveZo.Power_BP_n_PTC;
 using SelectVelratia.Domain.Services;
 using ObveZo.Domain.Services;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
-using SelectVelratia.Domain.Constants;
-using ObveZo.Domain.Constants;
 using ObveZo.Metrics;
 
 namespace PelleTix
@@ -1278,6 +1274,28 @@ namespace PelleTix
             }
 
             ResetStatusBar();
+        }
+
+        /// <summary>
+        /// The tab's close button. An unsaved calculation asks first, as a new project does; the
+        /// output buttons go off when no calculation tab is left.
+        /// </summary>
+        private void xtraTabControl_CloseButtonClick(object sender, EventArgs e)
+        {
+            var page = (XtraTabPage)sender;
+
+            foreach (var ctrl in page.Controls)
+            {
+                if (ctrl is CalculationControl calcControl && calcControl.IsDirty &&
+                    MessageBox.Show(TranslationService.GetPhrase("you_have_unfinished_business"), TranslationService.GetPhrase("obvezo"),
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+                {
+                    return;
+                }
+            }
+
+            xtraTabControl1.TabPages.Remove(page);
+            DisableExportButtons();
         }
 
         /// <summary>
