@@ -13,8 +13,8 @@ namespace ObveZo.Tests
     public class EngineOrderingCodeTests
     {
         // The engine opens the XML by relative path, as the program does from its output folder.
-        // The runner's folder differs, and the assembly itself may run from a shadow copy.
-        public EngineOrderingCodeTests() => Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        // The test runner starts in another folder.
+        public EngineOrderingCodeTests() => Environment.CurrentDirectory = System.IO.Path.GetDirectoryName(typeof(EngineOrderingCodeTests).Assembly.Location);
 
         [Theory]
         [InlineData("PUML", 120, 21, 5, 4, 1, 2, 0, "PUML-120-7-1-1-4-1-1-1-2-00")]

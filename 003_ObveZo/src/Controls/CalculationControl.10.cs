@@ -170,7 +170,7 @@ namespace ObveZo.Controls
             // The PURX range gets the purabcd title and every other range gets pusa. The range is
             // read when this runs, so the title only follows a range change if the method is
             // called again.
-            lblOrderingKeysPurabcdTitle.Text = VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PURX ? TranslationService.GetPhrase("purabcd_specific_settings") : TranslationService.GetPhrase("pusa_specific_settings");
+            lblOrderingKeysPurabcdTitle.Text = VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent ? TranslationService.GetPhrase("purabcd_specific_settings") : TranslationService.GetPhrase("pusa_specific_settings");
             lblOrderingKeysPurabcdTypeOfDrive.Text = TranslationService.GetPhrase("type_of_drive");
             lblOrderingKeysPurgingSector.Text = TranslationService.GetPhrase("purging_sector");
             lblOrderingKeysRotorCodeTitle.Text = TranslationService.GetPhrase("ordering_code");
@@ -184,10 +184,10 @@ namespace ObveZo.Controls
             lblOrderingKeysWidthTitle.Text = TranslationService.GetPhrase("width");
             lblOrderingKeysYourPrice.Text = TranslationService.GetPhrase("your_price");
             // Same PURX rule as the purabcd title: PURX shows pumo and any other range shows posa.
-            lblPumoSpecificSettingsTitle.Text = VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PURX ? TranslationService.GetPhrase("pumo_specific_settings") : TranslationService.GetPhrase("posa_specific_settings");
+            lblPumoSpecificSettingsTitle.Text = VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent ? TranslationService.GetPhrase("pumo_specific_settings") : TranslationService.GetPhrase("posa_specific_settings");
             lbllInputFoilSpacing.Text = TranslationService.GetPhrase("foil_spacing");
             // Same PURX rule: PURX shows puml and any other range shows pusl.
-            lbllblOrderingKeysPumlTitle.Text = VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PURX ? TranslationService.GetPhrase("puml_specific_settings") : TranslationService.GetPhrase("pusl_specific_settings");
+            lbllblOrderingKeysPumlTitle.Text = VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent ? TranslationService.GetPhrase("puml_specific_settings") : TranslationService.GetPhrase("pusl_specific_settings");
             lblInputWidth.Text = TranslationService.GetPhrase("width");
             lblInputHeight.Text = TranslationService.GetPhrase("height");
             rbInputDirectSelect.Text = TranslationService.GetPhrase("direct_select");

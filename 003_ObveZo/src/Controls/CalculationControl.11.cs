@@ -23,7 +23,7 @@ namespace ObveZo.Controls
         {
             // Only UnitType.Si selects the metric captions; every other display unit falls through
             // to the imperial branch.
-            if (_viewModel.DomainModel.Input.DisplayUnit == UnitType.Si)
+            if (_viewModel.DomainModel.Input.DisplayUnit == UnitType.SI)
             {
                 this.lblCalcAltitudeMAboveSea.Text = TranslationService.GetPhrase("m_above_sea");
                 this.lblCalcCapacityReductionLatentKw.Text = TranslationService.GetPhrase("kw");
@@ -54,7 +54,7 @@ namespace ObveZo.Controls
                 // The pressure-difference range caption depends on the customer's product range.
                 // Ahri gets its own phrase and every other range shares the plain one. The input
                 // caption and the imperial branch repeat the same rule with their own keys.
-                this.lblCalcPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.Ahri ? TranslationService.GetPhrase("pressure_difference_range_SI") : TranslationService.GetPhrase("pressure_difference_range_SI_AHRI");
+                this.lblCalcPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.AHRI ? TranslationService.GetPhrase("pressure_difference_range_SI") : TranslationService.GetPhrase("pressure_difference_range_SI_AHRI");
                 this.lblCalcExhaustAirInEnthalpyKjPerKg.Text = TranslationService.GetPhrase("kj_kg");
                 this.lblCalcExhaustAirInAbsoluteHumidityGPerKg.Text = TranslationService.GetPhrase("g_kg");
                 this.lblCalcExhaustAirInRelativeHumidityProcent.Text = TranslationService.GetPhrase("%");
@@ -105,7 +105,7 @@ namespace ObveZo.Controls
                 this.lblInputReturnTemperatureC.Text = TranslationService.GetPhrase("c");
                 this.lblInputReturnAirHumidityProcent.Text = TranslationService.GetPhrase("%");
                 this.lblInputOutdoorAirHumidityProcentSummer.Text = TranslationService.GetPhrase("%");
-                this.lblInputPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.Ahri ? TranslationService.GetPhrase("pressure_difference_range_SI") : TranslationService.GetPhrase("pressure_difference_range_SI_AHRI");
+                this.lblInputPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.AHRI ? TranslationService.GetPhrase("pressure_difference_range_SI") : TranslationService.GetPhrase("pressure_difference_range_SI_AHRI");
                 this.lblInputOutdoorTemperatureCSummer.Text = TranslationService.GetPhrase("c");
                 this.lblInputReturnTemperatureCSummer.Text = TranslationService.GetPhrase("c");
                 this.lblInputReturnAirHumidityProcentSummer.Text = TranslationService.GetPhrase("%");
@@ -188,7 +188,7 @@ namespace ObveZo.Controls
                 this.lblCalcSupplyAirInTempC.Text = TranslationService.GetPhrase("f");
                 this.lblCalcSupplyAirInWetBulbC.Text = TranslationService.GetPhrase("f");
                 this.lblCalcInletAtmosphericKpa.Text = TranslationService.GetPhrase("psi");
-                this.lblCalcPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.Ahri ? TranslationService.GetPhrase("pressure_difference_range_Imperial") : TranslationService.GetPhrase("pressure_difference_range_Imperial_AHRI");
+                this.lblCalcPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.AHRI ? TranslationService.GetPhrase("pressure_difference_range_Imperial") : TranslationService.GetPhrase("pressure_difference_range_Imperial_AHRI");
                 this.lblCalcExhaustAirInEnthalpyKjPerKg.Text = TranslationService.GetPhrase("btu_lb");
                 this.lblCalcExhaustAirInAbsoluteHumidityGPerKg.Text = TranslationService.GetPhrase("gr_lb");
                 this.lblCalcExhaustAirInRelativeHumidityProcent.Text = TranslationService.GetPhrase("%");
@@ -251,7 +251,7 @@ namespace ObveZo.Controls
                 this.lblInputReturnAirHumidityProcentSummer.Text = TranslationService.GetPhrase("%");
                 this.lblInputOutdoorAirHumidityProcent.Text = TranslationService.GetPhrase("%");
                 this.lblInputOutdoorTemperatureC.Text = TranslationService.GetPhrase("f");
-                this.lblInputPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.Ahri ? TranslationService.GetPhrase("pressure_difference_range_Imperial") : TranslationService.GetPhrase("pressure_difference_range_Imperial_AHRI");
+                this.lblInputPressDiffRange.Text = VelratiaContext.GetCustomerProductRange() != ProductRange.AHRI ? TranslationService.GetPhrase("pressure_difference_range_Imperial") : TranslationService.GetPhrase("pressure_difference_range_Imperial_AHRI");
                 this.lblInputReturnAirHumidityProcent.Text = TranslationService.GetPhrase("%");
                 this.lblInputReturnTemperatureC.Text = TranslationService.GetPhrase("f");
                 this.lblInputRotationalSpeedRpm.Text = TranslationService.GetPhrase("rpm");

@@ -88,7 +88,7 @@ namespace ObveZo.Controls
             PDFTopData topData = null;
 
             var rotorType = this.GetPDFCurrentRotorType();
-            if (rotorType != null && rotorType == RotorRotorType.Rotor)
+            if (rotorType != null && rotorType == RotorRotorType.PUML)
             {
                 // Every branch casts SelectedItem to ListItemModel and its Value to an enum. Each
                 // combo must have a selection of the matching enum type, or this throws.
@@ -139,7 +139,7 @@ namespace ObveZo.Controls
                     AirDirectionType = null
                 };
             }
-            else if (rotorType != null && rotorType == RotorRotorType.Cased)
+            else if (rotorType != null && rotorType == RotorRotorType.PUMR)
             {
                 var designType = (VelratiaDesignType)((ListItemModel)this.cbInputRotorDesign.SelectedItem).Value;
                 var foilSpacingType = (VelratiaFoilSpacingType)((ListItemModel)this.cbInputFoilSpacing.SelectedItem).Value;
@@ -256,12 +256,12 @@ namespace ObveZo.Controls
 
                 // This clears only MotorPower. MotorCurrent keeps any value set from the
                 // drive-unit lookup above.
-                if (caseDriveType == CaseDriveType.NotRequired || caseDriveType == CaseDriveType.ExternalControlled)
+                if (caseDriveType == CaseDriveType.WithoutMotorCalculatedForHeatRecovery || caseDriveType == CaseDriveType.WithoutMotorCalculatedForCoolingRecovery)
                 {
                     topData.MotorPower = null;
                 }
             }
-            else if (rotorType != null && rotorType == RotorRotorType.Cassette)
+            else if (rotorType != null && rotorType == RotorRotorType.PURR)
             {
                 var designType = (VelratiaDesignType)((ListItemModel)this.cbInputRotorDesign.SelectedItem).Value;
                 var foilSpacingType = (VelratiaFoilSpacingType)((ListItemModel)this.cbInputFoilSpacing.SelectedItem).Value;
@@ -372,7 +372,7 @@ namespace ObveZo.Controls
 
                 // This clears only MotorPower for W0stuffed, after the drive-unit lookup has run,
                 // so the clearing always wins.
-                if (caseDriveType == CassetteDriveType.W0stuffed)
+                if (caseDriveType == CassetteDriveType.WithoutMotor)
                 {
                     topData.MotorPower = null;
                 }

@@ -44,7 +44,7 @@ namespace ObveZo.Controls
         /// </summary>
         private void PopulateGridControlHeader()
         {
-            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Metric)
+            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
             {
                 var unitCubicmeterType = VelratiaContext.GetCurrentCubicmeter();
 
@@ -52,7 +52,7 @@ namespace ObveZo.Controls
                 gridView.Columns[1].Caption = $"{TranslationService.GetPhrase("SelectHeaderRotorDiameterImperial")} ({TranslationService.GetPhrase("inch").Trim()})";
                 
                 // Any cubic-meter setting other than Cubicmeter is labelled as per hour.
-                if (unitCubicmeterType == UnitCubicmeterType.Cubicmeter)
+                if (unitCubicmeterType == UnitCubicmeterType.CubicmeterPerSecond)
                 {
                     gridView.Columns[2].Caption = $"{TranslationService.GetPhrase("SelectHeaderMinAirflow")} ({TranslationService.GetPhrase("m3_sec").Trim()})";
                     gridView.Columns[3].Caption = $"{TranslationService.GetPhrase("SelectHeaderMaxAirflow")} ({TranslationService.GetPhrase("m3_sec").Trim()})";
@@ -238,23 +238,23 @@ namespace ObveZo.Controls
             // size again keeps any rotor type set elsewhere.
             if (oldValue != _viewModel.DomainModel.Input.TableSelectDiameter)
             {
-                if (VelratiaContext.GetDefaultValues().RotorType.In(RotorType.Thermalwheel_watertl_double, RotorType.Thermalwheel_double))
+                if (VelratiaContext.GetDefaultValues().RotorType.In(RotorType.PUMR_PURR, RotorType.POSR_PUSR))
                 {
                     // Diameters above 250 get Rad400 with a divided drive. Diameters of 250 or
                     // less get Rad250, and CaseDrive is left as it was.
                     if (_viewModel.DomainModel.Input.TableSelectDiameter > 250)
                     {
-                        _viewModel.DomainModel.Input.RotorType = RotorRotorType.Rad400;
-                        _viewModel.DomainModel.Input.CaseDrive = CaseDriveType.Divide;
+                        _viewModel.DomainModel.Input.RotorType = RotorRotorType.PUMR;
+                        _viewModel.DomainModel.Input.CaseDrive = CaseDriveType.WithoutMotorCalculatedForHeatRecovery;
                     }
                     else
                     {
-                        _viewModel.DomainModel.Input.RotorType = RotorRotorType.Rad250;
+                        _viewModel.DomainModel.Input.RotorType = RotorRotorType.PURR;
                     }
                 }
                 else
                 {
-                    _viewModel.DomainModel.Input.RotorType = RotorRotorType.Rad;
+                    _viewModel.DomainModel.Input.RotorType = RotorRotorType.PUML;
                 }
             }
 

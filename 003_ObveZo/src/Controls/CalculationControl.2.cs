@@ -110,18 +110,18 @@ namespace ObveZo.Controls
         {
             var context = SelectVelratia.Domain.Entities.VelratiaContext.GetDefaultValues();
 
-            if (context.RotorType.In(RotorType.SingleDeflectionSymmetricRotor, RotorType.RotorWithAdjustableVanes270))
+            if (context.RotorType.In(RotorType.PUML, RotorType.PUSL))
             {
-                return RotorRotorType.SingleDeflectionAsymmetricRotor;
+                return RotorRotorType.PUML;
             }
 
             if (diameter > 250)
             {
-                return RotorRotorType.SingleDeflectionSymmetricRotor;
+                return RotorRotorType.PUMR;
             }
             else
             {
-                return RotorRotorType.RotorWithAdjustableVanes270;
+                return RotorRotorType.PURR;
             }
         }
 
@@ -150,7 +150,7 @@ namespace ObveZo.Controls
             // The domain model takes results only when the result is Ok. HandleResult still sees
             // every result type, so failures are reported without overwriting earlier values.
             var calculationResults = _calculationService.Calculate(_viewModel.DomainModel.Input);
-            if(calculationResults.ResultType == VelratiaResultType.Ok)
+            if(calculationResults.ResultType == VelratiaResultType.CalculationOk)
                 _viewModel.DomainModel.Update(calculationResults);
             return HandleResult(calculationResults.ResultType);
         }
@@ -356,16 +356,16 @@ namespace ObveZo.Controls
             //Teil Ausführung: Wenn Längsrotor und Schiebereinsatz automatisch auf stehend und Riemenantrieb stellen
             if ((control == nameof(_viewModel.cbOrderingKeysTypeOfRotor)))
             {
-                if ((_viewModel.cbOrderingKeysTypeOfRotor == RotorRotorType.SingleDeflectionSymmetricRotor) 
-                    && (_viewModel.cbOrderingKeysTypeOfCasing == CaseType.SlideCassetteCasing))
+                if ((_viewModel.cbOrderingKeysTypeOfRotor == RotorRotorType.PUMR) 
+                    && (_viewModel.cbOrderingKeysTypeOfCasing == CaseType.PUMO))
                 {
                     if (_viewModel.Diameter > 340)
                     {
-                        _viewModel.cbOrderingKeysDriveTypeOfDrive = CaseDriveType.HorizontalBeltDrive;
+                        _viewModel.cbOrderingKeysDriveTypeOfDrive = CaseDriveType.VariableSpeedFrequencyInverterWithSpeedDetector;
                     }
                     else
                     {
-                        _viewModel.cbOrderingKeysDriveTypeOfDrive = CaseDriveType.VerticalBeltDrive;
+                        _viewModel.cbOrderingKeysDriveTypeOfDrive = CaseDriveType.VariableSpeedStandardInclRotMonitor1X220to240VAnd50to60Hz;
                     }
                 }
             }
@@ -512,7 +512,7 @@ namespace ObveZo.Controls
         /// </summary>
         private string DecForUnit(string SI, string Imperial)
         {
-            return _viewModel.DisplayUnit == UnitType.SiUnit ? SI : Imperial;
+            return _viewModel.DisplayUnit == UnitType.SI ? SI : Imperial;
         }
 
         /// <summary>

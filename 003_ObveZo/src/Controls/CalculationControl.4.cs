@@ -235,11 +235,11 @@ namespace ObveZo.Controls
         {
             string reportUnit = string.Empty;
             UnitCubicmeterType unit = VelratiaContext.GetCurrentCubicmeter();
-            if(unit == UnitCubicmeterType.m3)
+            if(unit == UnitCubicmeterType.CubicmeterPerSecond)
             {
                 reportUnit = "perSecond";
             }
-            else if(unit == UnitCubicmeterType.Liter)
+            else if(unit == UnitCubicmeterType.CubicmeterPerHour)
             {
                 reportUnit = "perHour";
             }
@@ -393,8 +393,8 @@ namespace ObveZo.Controls
             lblOrderingKeysInputFoilspacing.Text =  cbInputFoilSpacing.Text;
             // For US display units the diameter is multiplied by 10 and not converted, so 50 shows
             // as "50" × 10 = "500". Other units go through the SI converter with one decimal.
-            lblOrderingKeysInputDiameter.Text = _viewModel.Input.DisplayUnit == UnitType.US ? (_viewModel.Diameter * 10).ToString() : _convertService.FromSIToCorrectUnit<double>(DataType.Length, _viewModel.Diameter, _viewModel.Input.DisplayUnit).ToString(OneDecimal);
-            bool isWinterCalc = _viewModel.DomainModel.Input.AirStatesWinter;
+            lblOrderingKeysInputDiameter.Text = _viewModel.Input.DisplayUnit == UnitType.SI ? (_viewModel.Diameter * 10).ToString() : _convertService.FromSIToCorrectUnit<double>(DataType.Diameter, _viewModel.Diameter, _viewModel.Input.DisplayUnit).ToString(OneDecimal);
+            bool isWinterCalc = _viewModel.DomainModel.Input.SelectedWinter;
             
             PopulateComboBox(cbOrderingKeysTypeOfRotor, _viewModel.OrderingKeysRotorTypeOfRotorList, (int)_viewModel.cbOrderingKeysTypeOfRotor, out isIndexChanged);
             OrderingKeys orderingKeys = _viewModel.DomainModel.Results.OrderingKeys;
@@ -405,7 +405,7 @@ namespace ObveZo.Controls
             lblOrderingKeys_AHRItext_2.Visible = false;
             switch(_viewModel.cbOrderingKeysTypeOfRotor)
             {
-                case Domain.Types.RotorRotorType.PUML_PUMA:
+                case Domain.Types.RotorRotorType.PUML:
                     pictureBoxAHRILogo.Visible = false;
                     lblOrderingKeys_AHRItext_1.Visible = false;
                     lblOrderingKeys_AHRItext_2.Visible = false;
@@ -418,7 +418,7 @@ namespace ObveZo.Controls
                     PopulateOrderingKeys_PUMR();
                     PopulateOrderingKeysResult_PUMR(orderingKeys.Rotor, orderingKeys.Case);
                     break;
-                case Domain.Types.RotorRotorType.PURR_PURA:
+                case Domain.Types.RotorRotorType.PURR:
                     PopulateOrderingKeys_PURR();
                     PopulateOrderingKeysResult_PURR(orderingKeys.Rotor, orderingKeys.Cassette);
                     break;

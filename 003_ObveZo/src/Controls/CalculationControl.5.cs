@@ -111,30 +111,30 @@ namespace ObveZo.Controls
             // Flows get two decimals in metric when the volume unit is not cubic metres per hour,
             // and one decimal in every other case. The same rule is repeated for the standard and
             // net flows, so keep all four in step.
-            airFlowTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Volumflow, airState.AirFlow, _viewModel.DisplayUnit).ToString(
-                _viewModel.DisplayUnit == UnitType.Metric && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmetersPerHour
+            airFlowTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Flow, airState.AirFlow, _viewModel.DisplayUnit).ToString(
+                _viewModel.DisplayUnit == UnitType.SI && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmeterPerHour
                     ? TwoDecimals
                     : OneDecimal);
-            airFlowStdTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Volumflow, airState.AirFlow_Std, _viewModel.DisplayUnit).ToString(
-                _viewModel.DisplayUnit == UnitType.Metric && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmetersPerHour
+            airFlowStdTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Flow, airState.AirFlow_Std, _viewModel.DisplayUnit).ToString(
+                _viewModel.DisplayUnit == UnitType.SI && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmeterPerHour
                     ? TwoDecimals
                     : OneDecimal);
-            relativeHumidityTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.RelativHumidity, airState.RelativeHumidity, _viewModel.DisplayUnit).ToString(OneDecimal);
+            relativeHumidityTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Humidity, airState.RelativeHumidity, _viewModel.DisplayUnit).ToString(OneDecimal);
             // Absolute humidity is the only field here shown with two decimals.
-            absoluteHumidityTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.AbsoluteHumidity, airState.AbsoluteHumidity, _viewModel.DisplayUnit).ToString(TwoDecimals);
+            absoluteHumidityTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.AbsolutHumidity, airState.AbsoluteHumidity, _viewModel.DisplayUnit).ToString(TwoDecimals);
             wetBulbTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Temperature, airState.WetBulb, _viewModel.DisplayUnit).ToString(OneDecimal);
             enthalpyLabel.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Enthalpy, airState.Enthalpy, _viewModel.DisplayUnit).ToString(OneDecimal);
             if (airFlowNetTextBox != null)
             {
-                airFlowNetTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Volumflow, airState.AirFlowNet, _viewModel.DisplayUnit).ToString(
-                    _viewModel.DisplayUnit == UnitType.Metric && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmetersPerHour
+                airFlowNetTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Flow, airState.AirFlowNet, _viewModel.DisplayUnit).ToString(
+                    _viewModel.DisplayUnit == UnitType.SI && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmeterPerHour
                         ? TwoDecimals
                         : OneDecimal);
             }
             if (airFlowNetStdTextBox != null)
             {
-                airFlowNetStdTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Volumflow, airState.AirFlowNet_Std, _viewModel.DisplayUnit).ToString(
-                    _viewModel.DisplayUnit == UnitType.Metric && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmetersPerHour
+                airFlowNetStdTextBox.Text = _convertService.FromSIToCorrectUnit<double>(DataType.Flow, airState.AirFlowNet_Std, _viewModel.DisplayUnit).ToString(
+                    _viewModel.DisplayUnit == UnitType.SI && VelratiaContext.GetCurrentCubicmeter() != UnitCubicmeterType.CubicmeterPerHour
                         ? TwoDecimals
                         : OneDecimal);
             }
@@ -321,8 +321,8 @@ namespace ObveZo.Controls
             // The AHRI supply-outlet panel is shown only when the calculation range is
             // AhriStandard2012 and the customer range is not VentilationDevices. Otherwise the EV
             // panel is shown. Exactly one of the two is ever visible.
-            if (_viewModel.DomainModel.Input.CalculationProductRange == ProductRange.AhriStandard2012 &&
-                !VelratiaContext.GetCustomerProductRange().In(ProductRange.VentilationDevices))
+            if (_viewModel.DomainModel.Input.CalculationProductRange == ProductRange.AHRI &&
+                !VelratiaContext.GetCustomerProductRange().In(ProductRange.Eurovent_AHRI))
             {
                 panelCalcSupplyAirOutAHRI.Visible = true;
                 panelCalcSupplyAirOutEV.Visible = false;
@@ -414,8 +414,8 @@ namespace ObveZo.Controls
             // the EV branch fills the leakage velocity box instead.
             switch (VelratiaContext.GetCustomerProductRange())
             {
-                case ProductRange.VelratiaStandard:
-                case ProductRange.VentilationDevices:
+                case ProductRange.Eurovent:
+                case ProductRange.Eurovent_AHRI:
                     SetAirStateTextBoxes(
                         txtCalcSupplyAirOutTemperatureWinterEV,
                         txtCalcSupplyAirOutAirFlowWinterEV,
@@ -430,7 +430,7 @@ namespace ObveZo.Controls
                         txtCalcLeakageFaceVelocityMPerSecond,
                         _viewModel.AirStatesWinter.SupplyAirOut);
                     break;
-                case ProductRange.AhriStandard2012:
+                case ProductRange.AHRI:
                     SetAirStateTextBoxes(
                         txtCalcSupplyAirOutTemperatureWinterAHRI,
                         txtCalcSupplyAirOutAirFlowWinterAHRI,
@@ -455,7 +455,7 @@ namespace ObveZo.Controls
         {
             CalculationResult pressureDrop = _viewModel.DomainModel.Results.PressureDrop;
             // For summer, the panel choice follows the customer product range alone.
-            if (VelratiaContext.GetCustomerProductRange() == ProductRange.AhriStandard2012)
+            if (VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI)
             {
                 panelCalcSupplyAirOutAHRI.Visible = true;
                 panelCalcSupplyAirOutEV.Visible = false;
@@ -541,8 +541,8 @@ namespace ObveZo.Controls
             // supply-outlet fields.
             switch (VelratiaContext.GetCustomerProductRange())
             {
-                case ProductRange.VelratiaStandard:
-                case ProductRange.VentilationDevices:
+                case ProductRange.Eurovent:
+                case ProductRange.Eurovent_AHRI:
                     SetAirStateTextBoxes(
                         txtCalcSupplyAirOutTemperatureSummerEV,
                         txtCalcSupplyAirOutAirFlowSummerEV,
@@ -557,7 +557,7 @@ namespace ObveZo.Controls
                         txtCalcLeakageFaceVelocityMPerSecond,
                         _viewModel.AirStatesSummer.SupplyAirOut);
                     break;
-                case ProductRange.AhriStandard2012:
+                case ProductRange.AHRI:
                     SetAirStateTextBoxes(
                         txtCalcSupplyAirOutTemperatureSummerAHRI,
                         txtCalcSupplyAirOutAirFlowSummerAHRI,

@@ -23,7 +23,7 @@ namespace ObveZo.Controls
         {
             // This checks the customer's product range, not the range of the current calculation
             // that AHRIRatingForCase uses.
-            var isAHRI = VelratiaContext.GetCustomerProductRange() == ProductRange.VelratiaOem;
+            var isAHRI = VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI;
             var resultsWinter = _viewModel.DomainModel.Results.Winter;
             // Leakage figures and rated pressure drops come from the shared Results.PressureDrop
             // object, not from the winter result.
@@ -54,11 +54,11 @@ namespace ObveZo.Controls
                 panelAdditional1Eurovent.Visible = true;
                 panelAdditional1AHRI.Visible = false;
 
-                txtCalcTempEfficiencyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcTempEfficiencyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcTempEfficiencyWinter, _viewModel.DisplayUnit).ToString("0.0");
-                txtCalcHumEfficiencyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcHumEfficiencyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcHumEfficiencyWinter, _viewModel.DisplayUnit).ToString("0.0");
-                txtCalcErpTempEffStdConditionWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcErpTempEffStdConditionWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                         resultsWinter.TemperatureEffeciencyEn308, _viewModel.DisplayUnit)
                     .ToString("0.0");
 
@@ -67,10 +67,10 @@ namespace ObveZo.Controls
                 gbOacfEatrOpt.Visible = false;
                 gbOACFEATRrotor.Visible = true;
 
-                txtOacfWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtOacfWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                         resultsWinter.OacfWith, _viewModel.DisplayUnit)
                     .ToString(TwoDecimals);
-                txtEatrWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtEatrWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinter.EatrWith, _viewModel.DisplayUnit).ToString(TwoDecimals);
 
                 // Both branches show the pressure-difference label, box and range, so these stay
@@ -82,19 +82,19 @@ namespace ObveZo.Controls
                 // The leakage table at 0, 250 and 500 Pa only appears in the Eurovent view. The
                 // AHRI branch hides it again.
                 gbOacfEatr.Visible = true;
-                txtCalcAdditionalEatr250With.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalEatr250With.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinterPressureDrop.Eatr250PaWith, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalEatr250Without.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalEatr250Without.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinterPressureDrop.Eatr250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf0PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf0PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinterPressureDrop.Oacf0PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf250PaWith.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf250PaWith.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinterPressureDrop.Oacf250PaWith, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinterPressureDrop.Oacf250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf500PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf500PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinterPressureDrop.Oacf500PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacfm250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacfm250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsWinterPressureDrop.Oacfm250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
             }
             else
@@ -104,10 +104,10 @@ namespace ObveZo.Controls
                 panelAdditional1Eurovent.Visible = false;
                 panelAdditional1AHRI.Visible = true;
 
-                txtCalcSensEffectivenessWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcSensEffectivenessWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                         calcSensEffectivenessWinter, _viewModel.DisplayUnit)
                     .ToString(OneDecimal);
-                txtCalcLatentEffectivenessWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcLatentEffectivenessWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcLatentEffectivenessWinter, _viewModel.DisplayUnit).ToString(OneDecimal);
 
                 gbOacfEatrOpt.Visible = true;
@@ -121,10 +121,10 @@ namespace ObveZo.Controls
             // Humidification and excess condensate use the same data type and one decimal place
             // for both ranges.
             txtCalcHumidfyingOrDehumidificationAirWinter.Text = _convertService.FromSIToCorrectUnit(
-                DataType.HumidifyingOrDehumiidifying, resultsWinter.HumidifyingDehumidifying,
+                DataType.MassFlow_kgh_lbm, resultsWinter.HumidifyingDehumidifying,
                 _viewModel.DisplayUnit).ToString(OneDecimal);
             txtCalcAdditionalExcessWaterCondensationWinter.Text = _convertService.FromSIToCorrectUnit(
-                DataType.HumidifyingOrDehumiidifying, resultsWinter.ExcessWater, _viewModel.DisplayUnit)
+                DataType.MassFlow_kgh_lbm, resultsWinter.ExcessWater, _viewModel.DisplayUnit)
                 .ToString(OneDecimal);
 
             // Passing false requests the full supply and exhaust labels, with the air density
@@ -158,7 +158,7 @@ namespace ObveZo.Controls
         /// </summary>
         private void PopulateSummerTechnicalPerformance()
         {
-            var isAHRI = VelratiaContext.GetCustomerProductRange() == ProductRange.VelratiaOem;
+            var isAHRI = VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI;
             var resultsSummer = _viewModel.DomainModel.Results.Summer;
             var resultsSummerPressureDrop = _viewModel.DomainModel.Results.PressureDrop;
             // Latent capacity is total minus sensible, the same as in winter. For example, 8000 W
@@ -189,19 +189,19 @@ namespace ObveZo.Controls
                 panelAdditional1Eurovent.Visible = true;
                 panelAdditional1AHRI.Visible = false;
 
-                txtCalcTempEfficiencySummer.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcTempEfficiencySummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcTempEfficiencySummer, _viewModel.DisplayUnit).ToString(OneDecimal);
-                txtCalcHumEfficiencySummer.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcHumEfficiencySummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcHumEfficiencySummer, _viewModel.DisplayUnit).ToString(OneDecimal);
-                txtCalcErpTempEffStdConditionWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcErpTempEffStdConditionWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummer.TemperatureEffeciencyEn308, _viewModel.DisplayUnit).ToString(OneDecimal);
 
                 gbOacfEatrOpt.Visible = false;
                 gbOACFEATRrotor.Visible = true;
 
-                txtOacfWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtOacfWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummer.OacfWith, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtEatrWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtEatrWithPurgeEurovent.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummer.EatrWith, _viewModel.DisplayUnit).ToString(TwoDecimals);
 
                 lblCalcPressDiff.Visible = true;
@@ -210,19 +210,19 @@ namespace ObveZo.Controls
 
 
                 gbOacfEatr.Visible = true;
-                txtCalcAdditionalEatr250With.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalEatr250With.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummerPressureDrop.Eatr250PaWith, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalEatr250Without.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalEatr250Without.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummerPressureDrop.Eatr250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf0PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf0PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummerPressureDrop.Oacf0PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf250PaWith.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf250PaWith.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummerPressureDrop.Oacf250PaWith, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummerPressureDrop.Oacf250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacf500PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacf500PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummerPressureDrop.Oacf500PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtCalcAdditionalOacfm250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcAdditionalOacfm250PaWithout.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummerPressureDrop.Oacfm250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
             }
             else
@@ -230,10 +230,10 @@ namespace ObveZo.Controls
                 panelAdditional1Eurovent.Visible = false;
                 panelAdditional1AHRI.Visible = true;
 
-                txtCalcSensEffectivenessSummer.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcSensEffectivenessSummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                         calcSensEffectivenessSummer, _viewModel.DisplayUnit)
                     .ToString(OneDecimal);
-                txtCalcLatentEffectivenessSummer.Text = _convertService.FromSIToCorrectUnit(DataType.Percentage,
+                txtCalcLatentEffectivenessSummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcLatentEffectivenessSummer, _viewModel.DisplayUnit).ToString(OneDecimal);
 
                 gbOacfEatrOpt.Visible = true;
@@ -248,10 +248,10 @@ namespace ObveZo.Controls
             // Humidification and condensate use the same data type and one decimal place as in
             // winter.
             txtCalcHumidfyingOrDehumidificationAirSummer.Text = _convertService.FromSIToCorrectUnit(
-                DataType.HumidifyingOrDehumiidifying, resultsSummer.HumidifyingDehumidifying,
+                DataType.MassFlow_kgh_lbm, resultsSummer.HumidifyingDehumidifying,
                 _viewModel.DisplayUnit).ToString(OneDecimal);
             txtCalcAdditionalExcessWaterCondensationSummer.Text = _convertService.FromSIToCorrectUnit(
-                DataType.HumidifyingOrDehumiidifying, resultsSummer.ExcessWater, _viewModel.DisplayUnit)
+                DataType.MassFlow_kgh_lbm, resultsSummer.ExcessWater, _viewModel.DisplayUnit)
                 .ToString(OneDecimal);
 
             // Summer values use DataType.PressureDrop. Actual drops come from the summer result,
@@ -280,8 +280,8 @@ namespace ObveZo.Controls
         private void SetAHRIrating()
         {
             // If neither season is checked, both stay Ineligible and Ineligible is stored.
-            var ratingWinter = AHRIRating.Ineligible;
-            var ratingSummer = AHRIRating.Ineligible;
+            var ratingWinter = AHRIRating.NotCertified;
+            var ratingSummer = AHRIRating.NotCertified;
 
             if (chbInputWinter.Checked && chbInputSummer.Checked)
             {
@@ -316,7 +316,7 @@ namespace ObveZo.Controls
         /// </summary>
         private AHRIRating AHRIRatingForCase(AHRIRatingCase calcCase)
         {
-            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.VelratiaOem)
+            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.AHRI)
             {
                 var isInRange = false;
                 var isTempInRange = false;
@@ -385,12 +385,12 @@ namespace ObveZo.Controls
                 if (isTempInRange && isWetBulbInRange && isAbsoluteHumidityInRange && isRelativeHumidityInRange &&
                     isFlowRatioInRange) isInRange = true;
 
-                var rating = isInRange ? AHRIRating.EligibleForAHRIRating : AHRIRating.Ineligible;
+                var rating = isInRange ? AHRIRating.Certified : AHRIRating.NotCertified;
 
                 return rating;
             }
 
-            return AHRIRating.Ineligible;
+            return AHRIRating.NotCertified;
         }
 
         /// <summary>
@@ -430,7 +430,7 @@ namespace ObveZo.Controls
                 var densSum = mollierSum.Density;
 
                 // With both seasons checked, the phrase and unit are chosen by the display unit.
-                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Metric)
+                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
                 {
                     if (shortLabels)
                         return TranslationService.GetPhrase("actual_pressure_drop").Replace("XX",
@@ -468,18 +468,18 @@ namespace ObveZo.Controls
                 var densWin = mollierWin.Density;
                 // For metric input, the density stays in kg/m³ even if the imperial phrase is
                 // chosen below.
-                if (VelratiaContext.GetCurrentUnit() == UnitType.Metric)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.SI)
                 {
                     if (shortLabels)
                     {
-                        if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Metric)
+                        if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
                             return TranslationService.GetPhrase("actual_pressure_drop_single").Replace("XX",
                                 densWin.ToString(TwoDecimals));
                         return TranslationService.GetPhrase("actual_pressure_drop_single_imperial").Replace("XX",
                             densWin.ToString(TwoDecimals));
                     }
 
-                    if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Metric)
+                    if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
                         return TranslationService.GetPhrase("actual_pressure_drop_supply_single").Replace("XX",
                             densWin.ToString(TwoDecimals));
                     return TranslationService.GetPhrase("actual_pressure_drop_supply_single_imperial").Replace("XX",
@@ -513,7 +513,7 @@ namespace ObveZo.Controls
                 var mollierSum = MoistAirServices.Builder().Altitude(altitude).t(sumTemp).x(sumAbsHum).Build();
                 var densSum = mollierSum.Density;
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.Metric)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.SI)
                 {
                     if (shortLabels)
                         return TranslationService.GetPhrase("actual_pressure_drop_single").Replace("XX",

@@ -39,7 +39,7 @@ namespace ObveZo.Controls
 
                 // MoistAirServices is fed Celsius and g/kg. Imperial input has to be converted
                 // first, or a Fahrenheit value would be read as Celsius.
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
                     x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
@@ -87,7 +87,7 @@ namespace ObveZo.Controls
                 t1 = TextValueHelper.GetValue(txtCalcExhaustAirInTemperatureWinter.Text);
                 x1 = TextValueHelper.GetValue(txtCalcExhaustAirInAbsoluteHumidityWinter.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
                     x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
@@ -120,7 +120,7 @@ namespace ObveZo.Controls
                 t2 = TextValueHelper.GetValue(txtCalcExhaustAirInTemperatureSummer.Text);
                 x2 = TextValueHelper.GetValue(txtCalcExhaustAirInAbsoluteHumiditySummer.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
                     x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
@@ -168,7 +168,7 @@ namespace ObveZo.Controls
                 t2 = TextValueHelper.GetValue(isAhri ? txtCalcSupplyAirOutTemperatureSummerAHRI.Text : txtCalcSupplyAirOutTemperatureSummerEV.Text);
                 x2 = TextValueHelper.GetValue(isAhri ? txtCalcSupplyAirOutAbsoluteHumiditySummerAHRI.Text : txtCalcSupplyAirOutAbsoluteHumiditySummerEV.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
                     x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
@@ -212,7 +212,7 @@ namespace ObveZo.Controls
                 t1 = TextValueHelper.GetValue(isAhri ? txtCalcSupplyAirOutTemperatureWinterAHRI.Text : txtCalcSupplyAirOutTemperatureWinterEV.Text);
                 x1 = TextValueHelper.GetValue(isAhri ? txtCalcSupplyAirOutAbsoluteHumidityWinterAHRI.Text : txtCalcSupplyAirOutAbsoluteHumidityWinterEV.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
                     x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
@@ -241,7 +241,7 @@ namespace ObveZo.Controls
                 t2 = TextValueHelper.GetValue(isAhri ? txtCalcSupplyAirOutTemperatureSummerAHRI.Text : txtCalcSupplyAirOutTemperatureSummerEV.Text);
                 x2 = TextValueHelper.GetValue(isAhri ? txtCalcSupplyAirOutAbsoluteHumiditySummerAHRI.Text : txtCalcSupplyAirOutAbsoluteHumiditySummerEV.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
                     x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
@@ -284,7 +284,7 @@ namespace ObveZo.Controls
                 t2 = TextValueHelper.GetValue(txtCalcExhaustAirInTemperatureSummer.Text);
                 x2 = TextValueHelper.GetValue(txtCalcExhaustAirInAbsoluteHumiditySummer.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
                     x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
@@ -314,7 +314,7 @@ namespace ObveZo.Controls
                 t1 = TextValueHelper.GetValue(txtCalcExhaustAirInTemperatureWinter.Text);
                 x1 = TextValueHelper.GetValue(txtCalcExhaustAirInAbsoluteHumidityWinter.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
                     x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
@@ -338,7 +338,7 @@ namespace ObveZo.Controls
                 t2 = TextValueHelper.GetValue(txtCalcExhaustAirOutTemperatureSummer.Text);
                 x2 = TextValueHelper.GetValue(txtCalcExhaustAirOutAbsoluteHumiditySummer.Text);
 
-                if (VelratiaContext.GetCurrentUnit() == UnitType.I_P)
+                if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
                     t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
                     x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);

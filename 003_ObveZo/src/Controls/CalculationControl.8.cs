@@ -40,8 +40,8 @@ namespace ObveZo.Controls
             txtInputAltitude.Text = _viewModel.txtInputAltitude.ToString("0");
             // Pressure shows three decimals in SIReal and two otherwise. The pressure difference
             // below shows whole numbers in SIReal.
-            txtInputAtmosphericPressure.Text = _viewModel.txtInputAtmosphericPressure.ToString(VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal ? ThreeDecimals : TwoDecimals);
-            txtInputPressDiff.Text = _viewModel.txtInputPressDiff.ToString(VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal ? "0" : TwoDecimals);
+            txtInputAtmosphericPressure.Text = _viewModel.txtInputAtmosphericPressure.ToString(VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI ? ThreeDecimals : TwoDecimals);
+            txtInputPressDiff.Text = _viewModel.txtInputPressDiff.ToString(VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI ? "0" : TwoDecimals);
 
             chbInputWinter.Checked = _viewModel.chbInputWinter;
             chbInputSummer.Checked = _viewModel.chbInputSummer;
@@ -150,7 +150,7 @@ namespace ObveZo.Controls
             {
                 // SIReal shows only the SI number. Other units show the display value followed by
                 // the SI value in translated cm, such as 40 and 100 giving "40 (100 cm)".
-                cbInputDiameter.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal
+                cbInputDiameter.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI
                     ? _viewModel.cbInputDiameterOnlySI.ToString() //Just SI value
                     : _viewModel.cbInputDiameter.ToString() + " (" + _viewModel.cbInputDiameterOnlySI.ToString() + " " + TranslationService.GetPhrase("cm") + ")"; //Combined value
             }
@@ -160,14 +160,14 @@ namespace ObveZo.Controls
             cbInputHeight.DataSource = _viewModel.cbInputHeightList;
             if (_viewModel.cbInputWidth > 0)
             {
-                cbInputWidth.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal
+                cbInputWidth.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI
                     ? _viewModel.cbInputWidthOnlySI.ToString()   //Just SI value
                     : _viewModel.cbInputWidth.ToString() + " (" + _viewModel.cbInputWidthOnlySI.ToString() + " " + TranslationService.GetPhrase("cm") + ")"; //Combined value
             }
 
             if (_viewModel.cbInputHeight > 0)
             {
-                cbInputHeight.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal
+                cbInputHeight.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI
                     ? _viewModel.cbInputHeightOnlySI.ToString()   //Just SI value
                     : _viewModel.cbInputHeight.ToString() + " (" + _viewModel.cbInputHeightOnlySI.ToString() + " " + TranslationService.GetPhrase("cm") + ")"; //Combined value
             }
@@ -182,14 +182,14 @@ namespace ObveZo.Controls
 
             if (_viewModel.cbOrderingKeysWidth > 0)
             {
-                cbOrderingKeysWidth.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal
+                cbOrderingKeysWidth.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI
                     ? _viewModel.cbOrderingKeysWidthOnlySI.ToString()   //Just SI value
                     : _viewModel.cbOrderingKeysWidth.ToString() + " (" + _viewModel.cbOrderingKeysWidthOnlySI.ToString() + " " + TranslationService.GetPhrase("cm") + ")"; //Combined value
             }
 
             if (_viewModel.cbOrderingKeysHeight > 0)
             {
-                cbOrderingKeysHeight.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal
+                cbOrderingKeysHeight.Text = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI
                     ? _viewModel.cbOrderingKeysHeightOnlySI.ToString()   //Just SI value
                     : _viewModel.cbOrderingKeysHeight.ToString() + " (" + _viewModel.cbOrderingKeysHeightOnlySI.ToString() + " " + TranslationService.GetPhrase("cm") + ")"; //Combined value
             }
@@ -208,10 +208,10 @@ namespace ObveZo.Controls
             // The "0" start value survives only for SIReal with plain cubic meters. Other SIReal
             // units get three decimals, and non-SI units get one.
             string decimalPlaces = "0";
-            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal)
+            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
             {
                 decimalPlaces = ThreeDecimals;
-                if (VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.Cubicmeter)
+                if (VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour)
                 {
                     decimalPlaces = "0";
                 }
@@ -237,7 +237,7 @@ namespace ObveZo.Controls
 
             // This relies on the SI-only column being at index 1 of the converted list. The column
             // is only ever hidden here, never shown again.
-            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SIReal)
+            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
                 gridView.Columns[1].Visible = false;
 
             SelectRotorDiameterInTable(filteredRotorDiameterList);
@@ -363,26 +363,26 @@ namespace ObveZo.Controls
                 // In Metric units SelectedValue must look like "40 (100 cm)", and the number after
                 // '(' is taken, giving 100 here. In other units the whole value must be a plain
                 // integer. Nothing here catches a value of another shape.
-                int diameter = VelratiaContext.GetCurrentDisplayUnit() == UnitType.Metric ? int.Parse(cbInputDiameter.SelectedValue.ToString().Split('(')[1].Split()[0]) : int.Parse(cbInputDiameter.SelectedValue.ToString());
+                int diameter = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI ? int.Parse(cbInputDiameter.SelectedValue.ToString().Split('(')[1].Split()[0]) : int.Parse(cbInputDiameter.SelectedValue.ToString());
 
                 // 250 feels like a reasonable default for this parameter
                 if (diameter>250)
                 {
-                    _viewModel.DomainModel.Input.RotorType = RotorRotorType.DiameterUserControl;
-                    _viewModel.DomainModel.Input.CaseDrive = CaseDriveType.NoGearBox;
+                    _viewModel.DomainModel.Input.RotorType = RotorRotorType.PUMR;
+                    _viewModel.DomainModel.Input.CaseDrive = CaseDriveType.WithoutMotorCalculatedForHeatRecovery;
                 }
                 else
                 {
                     // CaseDrive is left as it was on this branch. Only the larger-diameter branch
                     // sets it.
-                    _viewModel.DomainModel.Input.RotorType = RotorRotorType.DiameterStandardType;
+                    _viewModel.DomainModel.Input.RotorType = RotorRotorType.PURR;
                 }
             }
             else
             {
                 // Only cbInputDiameter is wired to this handler in the shown code. Any other
                 // sender sets the dimension standard type.
-                _viewModel.DomainModel.Input.RotorType = RotorRotorType.DimensionStandardType;
+                _viewModel.DomainModel.Input.RotorType = RotorRotorType.PUML;
             }          
             
         }

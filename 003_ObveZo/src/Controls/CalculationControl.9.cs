@@ -179,7 +179,7 @@ namespace ObveZo.Controls
 
         private bool HandleResult(VelratiaResultType rotorResultType, VelratiaResultType caseResultType)
         {
-            if (rotorResultType == VelratiaResultType.Success && caseResultType == VelratiaResultType.Success)
+            if (rotorResultType == VelratiaResultType.CalculationOk && caseResultType == VelratiaResultType.CalculationOk)
             {
                 CalculationStatus = rotorResultType;
                 CalculationErrorText = TranslationService.GetPhrase(rotorResultType.ToString());
@@ -191,7 +191,7 @@ namespace ObveZo.Controls
 
             // A rotor failure takes precedence over a case failure, so only the rotor's error is
             // reported when both fail. When both succeed, the status shown is the rotor's Success.
-            if (rotorResultType != VelratiaResultType.Success)
+            if (rotorResultType != VelratiaResultType.CalculationOk)
             {
                 CalculationStatus = rotorResultType;
                 CalculationErrorText = TranslationService.GetPhrase(rotorResultType.ToString());
@@ -214,7 +214,7 @@ namespace ObveZo.Controls
             CalculationStatus = resultType;
             CalculationErrorText = TranslationService.GetPhrase(resultType.ToString());
 
-            if (resultType == VelratiaResultType.Success)
+            if (resultType == VelratiaResultType.CalculationOk)
             {
                 SetNavigationEnabled(true);
                 CalculationStatusChanged?.Invoke(this, new EventArgs());

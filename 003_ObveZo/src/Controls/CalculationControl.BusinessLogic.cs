@@ -113,19 +113,19 @@ namespace ObveZo.Controls
                 new CalculationResultItem(
                     rowIndex,
                     _convertService.FromSIToCorrectUnit(
-                        DataType.PRESSURE,
+                        DataType.PressureDrop,
                         pdata.SupplyAirSidePressureDrop,
                         _viewModel.DisplayUnit).ToString(decimalFormat),
                     _convertService.FromSIToCorrectUnit(
-                        DataType.PRESSURE,
+                        DataType.PressureDrop,
                         pdata.ExhaustAirSidePressureDrop,
                         _viewModel.DisplayUnit).ToString(decimalFormat),
                     _convertService.FromSIToCorrectUnit(
-                        DataType.PRESSURE,
+                        DataType.PressureDrop,
                         pdata.SupplyAirSidePressureDrop,
                         _viewModel.DisplayUnit).ToString(decimalFormat),
                     _convertService.FromSIToCorrectUnit(
-                        DataType.PRESSURE,
+                        DataType.PressureDrop,
                         pdata.ExhaustAirSidePressureDrop,
                         _viewModel.DisplayUnit).ToString(decimalFormat)
                 )
@@ -176,11 +176,11 @@ namespace ObveZo.Controls
             // Unlike the rows around it, this value is not multiplied by 100. It goes through the
             // SPECIFICHEAT conversion, so its printed size depends on the display unit.
             mids.Add(new CalculationResultItem(rowIndex,
-                _convertService.FromSIToCorrectUnit(DataType.SPECIFICHEAT,
+                _convertService.FromSIToCorrectUnit(DataType.Thermal,
                     winterData.TemperatureEffeciencyEn308,
                     _viewModel.DisplayUnit).ToString(CalculationControl.OneDecimal),
                 string.Empty,
-                _convertService.FromSIToCorrectUnit(DataType.SPECIFICHEAT,
+                _convertService.FromSIToCorrectUnit(DataType.Thermal,
                     summerData.TemperatureEffeciencyEn308,
                     _viewModel.DisplayUnit).ToString(CalculationControl.OneDecimal),
                 string.Empty)
@@ -258,10 +258,10 @@ namespace ObveZo.Controls
                 // unit follows the same setting, giving kg/h or kg/s.
                 return new List<string>
                  {
-                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterOneHour? "m3/h": "m3/s"):"scfm"),
-                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterOneHour?"m3/h":"m3/s"):"scfm"),
-                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterOneHour?"m3/h":"m3/s"):"cfm"),
-                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterOneHour?"kg/h":"kg/s"):"lb/min"),
+                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour? "m3/h": "m3/s"):"scfm"),
+                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour?"m3/h":"m3/s"):"scfm"),
+                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour?"m3/h":"m3/s"):"cfm"),
+                     (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour?"kg/h":"kg/s"):"lb/min"),
                      lblCalcExhaustAirInFaceVelocityMPerSec.Text,
                      lblCalcExhaustAirInFaceVelocityMPerSec.Text,
                      lblCalcAcutalPressureDropSupplyPa.Text,
@@ -284,9 +284,9 @@ namespace ObveZo.Controls
             {
                 return new List<string>
                 {
-                    (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterOneHour? "m3/h": "m3/s"):"scfm"),
-                    (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterOneHour?"m3/h":"m3/s"):"cfm"),
-                    (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterOneHour?"kg/h":"kg/s"):"lb/min"),
+                    (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour? "m3/h": "m3/s"):"scfm"),
+                    (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour?"m3/h":"m3/s"):"cfm"),
+                    (_viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour?"kg/h":"kg/s"):"lb/min"),
                  lblCalcExhaustAirInFaceVelocityMPerSec.Text,
                  lblCalcExhaustAirInFaceVelocityMPerSec.Text,
                  lblCalcAcutalPressureDropSupplyPa.Text,
@@ -515,7 +515,7 @@ namespace ObveZo.Controls
         /// </summary>
         private List<List<string>> GetPDFLeakageData_Eurovent()
         {
-            if (VelratiaContext.GetCustomerProductRange().In(ProductRange.EUROVENT))
+            if (VelratiaContext.GetCustomerProductRange().In(ProductRange.Eurovent))
             {
                 return new List<List<string>>
                 {
@@ -596,7 +596,7 @@ namespace ObveZo.Controls
 
         private List<string> GetPDFLeakagePrefixes_Eurovent()
         {
-            if (VelratiaContext.GetCustomerProductRange().In(ProductRange.EUROVENT))
+            if (VelratiaContext.GetCustomerProductRange().In(ProductRange.Eurovent))
             {
                 return new List<string>()
                 {
@@ -638,16 +638,16 @@ namespace ObveZo.Controls
         {
             Dictionary<CaseDriveType, string> frequencies = new Dictionary<CaseDriveType, string>()
             {
-                {CaseDriveType.OverheatedMeltwaterCooled,string.Empty},         
-                {CaseDriveType.SpeedControl,"3x220-240/380-420V, 50Hz"},    
-                {CaseDriveType.WithoutFrequencyConverter,string.Empty},
-                {CaseDriveType.WithoutFrequencyConverterWithRobaSwitch,"3x220-240/380-420V, 50Hz"},
-                {CaseDriveType.FrequencyConverter1x220_240,"1x220-240V, 50/60Hz"},
-                {CaseDriveType.FrequencyConverterWithRobaSwitch1x220_240,"1x220-240V, 50/60Hz"},
-                {CaseDriveType.FrequencyConverterWithTouchPanel1x220_240,"1x220-240V, 50/60Hz"},
-                {CaseDriveType.MeltwaterCooled,"3x220-240/380-420V, 60Hz"},
-                {CaseDriveType.OverheatedMeltwaterCooledWithSwitch,"3x220-240/380-420V, 60Hz"},
-                {CaseDriveType.WithSwitchMountingOfTransformer,"3x440V, 60Hz"},
+                {CaseDriveType.WithoutMotorCalculatedForHeatRecovery,string.Empty},         
+                {CaseDriveType.ConstantSpeedHeatRecovery3X220And50Hz,"3x220-240/380-420V, 50Hz"},    
+                {CaseDriveType.WithoutMotorCalculatedForCoolingRecovery,string.Empty},
+                {CaseDriveType.ConstantSpeedCoolingRecovery3X220And50Hz,"3x220-240/380-420V, 50Hz"},
+                {CaseDriveType.VariableSpeedStandard,"1x220-240V, 50/60Hz"},
+                {CaseDriveType.VariableSpeedWithDisplay,"1x220-240V, 50/60Hz"},
+                {CaseDriveType.VariableSpeedFrequencyInverterWithSpeedDetector,"1x220-240V, 50/60Hz"},
+                {CaseDriveType.ConstantSpeedHeatRecovery3X220And60Hz,"3x220-240/380-420V, 60Hz"},
+                {CaseDriveType.ConstantSpeedCoolingRecovery3X220And60Hz,"3x220-240/380-420V, 60Hz"},
+                {CaseDriveType.ConstantSpeedCoolingRecovery3X440VAnd60Hz,"3x440V, 60Hz"},
             };
 
             if (frequencies.ContainsKey(caseDriveType))
@@ -666,22 +666,22 @@ namespace ObveZo.Controls
         {
             Dictionary<CassetteDriveType, string> frequencies = new Dictionary<CassetteDriveType, string>()
             {
-                {CassetteDriveType.HotWaterThawing,string.Empty},
-                {CassetteDriveType.FrequencyControlled,"3x400 V, 50 Hz"},
-                {CassetteDriveType.VariableMeltingDevice,"1x230 V, 50 Hz"},
-                {CassetteDriveType.VariableMeltingDevice400V,"3x230 V, 50 Hz"},
-                {CassetteDriveType.HotWaterThawingWithATouchPanel,"3x400 V, 50 Hz"},
-                {CassetteDriveType.VariableMeltingDeviceWithATouchPanel,"1x230 V, 50 Hz"},
-                {CassetteDriveType.VariableMeltingDevice400VWithATouchPanel,"3x230 V, 50 Hz"},
-                {CassetteDriveType.GearboxFrequencyInverter,"1x230V 50/60 Hz"},
-                {CassetteDriveType.GearboxFrequencyPWMController,"1x230V 50/60 Hz"},
-                {CassetteDriveType.GearboxFrequencyConverterGearshiftTwoSpeed,"1x230V 50/60 Hz"},
-                {CassetteDriveType.FrequencyControlled60Hz,"3x400 V, 60 Hz"},
-                {CassetteDriveType.VariableMeltingDevice110V60HZ,"1x230 V, 60 Hz"},
-                {CassetteDriveType.VariableMeltingDevice440V60HZ,"3x440 V, 60 Hz"},
-                {CassetteDriveType.FrequencyControlledWithATouchPanel60Hz,"3x400 V, 60 Hz"},
-                {CassetteDriveType.VariableMeltingDevice110V60HZWithATouchPanel,"1x230 V, 60 Hz"},
-                {CassetteDriveType.VariableMeltingDevice440V60HZWithATouchPanel,"3x440 V, 60 Hz"},
+                {CassetteDriveType.WithoutMotor,string.Empty},
+                {CassetteDriveType.ConstantSpeedHeatRecovery3X400V50Hz,"3x400 V, 50 Hz"},
+                {CassetteDriveType.ConstantSpeedHeatRecovery1X230V50Hz,"1x230 V, 50 Hz"},
+                {CassetteDriveType.ConstantSpeedHeatRecovery3X230V50HzNorway,"3x230 V, 50 Hz"},
+                {CassetteDriveType.ConstantSpeedCoolingRecovery3X400V50Hz,"3x400 V, 50 Hz"},
+                {CassetteDriveType.ConstantSpeedCoolingRecovery1X230V50Hz,"1x230 V, 50 Hz"},
+                {CassetteDriveType.ConstantSpeedCoolingRecovery3X230V50HzNorway,"3x230 V, 50 Hz"},
+                {CassetteDriveType.VariableSpeedWith1X230V50Or60HzWithSpeedDetector,"1x230V 50/60 Hz"},
+                {CassetteDriveType.VariableSpeedWithDisplay1X230V50Or60Hz,"1x230V 50/60 Hz"},
+                {CassetteDriveType.VariableSpeedWith1X230V50Or60HzBldc,"1x230V 50/60 Hz"},
+                {CassetteDriveType.ConstantSpeedHeatRecovery3X400V60Hz,"3x400 V, 60 Hz"},
+                {CassetteDriveType.ConstantSpeedHeatRecovery1X230V60Hz,"1x230 V, 60 Hz"},
+                {CassetteDriveType.ConstantSpeedHeatRecovery3X440V60Hz,"3x440 V, 60 Hz"},
+                {CassetteDriveType.ConstantSpeedCoolingRecovery3X400V60Hz,"3x400 V, 60 Hz"},
+                {CassetteDriveType.ConstantSpeedCoolingRecovery1X230V60Hz,"1x230 V, 60 Hz"},
+                {CassetteDriveType.ConstantSpeedCoolingRecovery3X440V60Hz,"3x440 V, 60 Hz"},
             };
 
             if (frequencies.ContainsKey(cassetteDriveType))

@@ -145,7 +145,7 @@ namespace ObveZo.Controls
             lblOrderingKeysDriveSummaryCode.Text= string.Empty;
           
 
-            if (rotorResult.ResultType == VelratiaResultType.Successful)
+            if (rotorResult.ResultType == VelratiaResultType.CalculationOk)
             {
                 // "Code" is a placeholder that stays visible when the result does not hold exactly
                 // one ordering code.
@@ -164,7 +164,7 @@ namespace ObveZo.Controls
                 }
                 else
                 {
-                    this.HandleResult(TranslationService.GetPhrase("has_more_than_one_orderingcode"), VelratiaResultType.HandledException);
+                    this.HandleResult(TranslationService.GetPhrase("has_more_than_one_orderingcode"), VelratiaResultType.UndefinedError);
                 }
             }
             else
@@ -190,8 +190,8 @@ namespace ObveZo.Controls
           
 
             // A null case result skips codes, price and weight, leaving all code labels empty.
-            if (rotorResult.ResultType == VelratiaResultType.Successful &&
-                caseResult != null && caseResult.ResultType == VelratiaResultType.Successful)
+            if (rotorResult.ResultType == VelratiaResultType.CalculationOk &&
+                caseResult != null && caseResult.ResultType == VelratiaResultType.CalculationOk)
             {
                 lblOrderingKeysCasingCode.Text = string.Empty;
                 lblOrderingKeysCasingSummaryCode.Text = string.Empty;
@@ -213,7 +213,7 @@ namespace ObveZo.Controls
             }
             // Runs on success as well. A missing case result counts as successful, so only the
             // rotor status decides.
-            this.HandleResult(rotorResult.ResultType, caseResult != null ? caseResult.ResultType : VelratiaResultType.Successful);
+            this.HandleResult(rotorResult.ResultType, caseResult != null ? caseResult.ResultType : VelratiaResultType.CalculationOk);
             if (chbSpecialOrder.Checked)
             {
                 ReplaceLastTwoDigitsWithXX(lblOrderingKeysRotorCode);
@@ -236,7 +236,7 @@ namespace ObveZo.Controls
           
 
             // The cassette result is read without a null check, so callers must pass one.
-            if (rotorResult.ResultType == VelratiaResultType.Successful && cassetteResult.ResultType == VelratiaResultType.Successful)
+            if (rotorResult.ResultType == VelratiaResultType.CalculationOk && cassetteResult.ResultType == VelratiaResultType.CalculationOk)
             {
                 PopulatePriceAndWeight(rotorResult.Price + cassetteResult.Price, rotorResult.Weight + cassetteResult.Weight, rotorResult.PriceResult);
 
@@ -251,7 +251,7 @@ namespace ObveZo.Controls
                 }
                 else
                 {
-                    this.HandleResult(TranslationService.GetPhrase("has_more_than_one_orderingcode"), VelratiaResultType.HandledException);
+                    this.HandleResult(TranslationService.GetPhrase("has_more_than_one_orderingcode"), VelratiaResultType.UndefinedError);
                 }
 
                 lblOrderingKeysCasingCode.Text = string.Empty;
@@ -263,7 +263,7 @@ namespace ObveZo.Controls
                 }
                 else
                 {
-                    this.HandleResult(TranslationService.GetPhrase("has_more_than_one_orderingcode"), VelratiaResultType.HandledException);
+                    this.HandleResult(TranslationService.GetPhrase("has_more_than_one_orderingcode"), VelratiaResultType.UndefinedError);
                 }
             }
 
@@ -321,7 +321,7 @@ namespace ObveZo.Controls
 
             // Weight is held in kilograms. Imperial display converts it to pounds, and both are
             // rounded to whole numbers.
-            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Metric)
+            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
             {
                 txtOrderingKeysWeight.Text = weight.ToString("0");
             }
@@ -399,7 +399,7 @@ namespace ObveZo.Controls
             // AHRI figures appear only when the calculation runs in the AHRI range and the
             // customer's range is not EUROVENT. Any other case shows the Eurovent figures.
             if (_viewModel.DomainModel.Input.CalculationProductRange.In(ProductRange.AHRI) &&
-                !VelratiaContext.GetCustomerProductRange().In(ProductRange.EUROVENT))
+                !VelratiaContext.GetCustomerProductRange().In(ProductRange.Eurovent))
             {
                 panelAdditional1Eurovent.Visible = false;
                 panelAdditional1AHRI.Visible = true;
@@ -457,10 +457,10 @@ namespace ObveZo.Controls
             // Metric actual volumes show three decimals, metric normal volumes whole numbers, and
             // imperial units one decimal.
             string decimalPoint = "0";
-            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Metric)
+            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
             {
                 decimalPoint = ThreeDecimals;
-                if (VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.Normal)
+                if (VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour)
                 {
                     decimalPoint = "0";
                 }

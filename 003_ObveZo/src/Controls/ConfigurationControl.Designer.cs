@@ -72,13 +72,13 @@ namespace ObveZo.Controls
                 this.gbProductRange.Visible = false;
             }
 
-            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PUMx)
+            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent)
             {
                 this.rbPUMx.Checked = true;
                 this.rbPUSx.Checked = false;
             }
 
-            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PUSx)
+            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.AHRI)
             {
                 this.rbPUMx.Checked = false;
                 this.rbPUSx.Checked = true;
@@ -95,7 +95,7 @@ namespace ObveZo.Controls
                 new ListItemModel(CurrencyType.DKK.ToString(), (int)CurrencyType.DKK),
                 new ListItemModel(CurrencyType.GBP.ToString(), (int)CurrencyType.GBP),
                 new ListItemModel(CurrencyType.USD.ToString(), (int)CurrencyType.USD),
-                new ListItemModel(CurrencyType.CAD.ToString(), (int)CurrencyType.CAD)
+                new ListItemModel(CurrencyType.CHF.ToString(), (int)CurrencyType.CHF)
             };
 
             this.txtCustomerID.Text = VelratiaContext.GetCustomerID();
@@ -132,7 +132,7 @@ namespace ObveZo.Controls
 
             switch (VelratiaContext.GetCurrentDisplayUnit())
             {
-                case UnitType.M:
+                case UnitType.SI:
                     this.rbUnitImperial.Checked = false;
                     this.rbUnitSI.Checked = true;
                     break;
@@ -147,12 +147,12 @@ namespace ObveZo.Controls
 
             switch (VelratiaContext.GetCurrentCubicmeter())
             {
-                case UnitCubicmeterType.PerSecond:
+                case UnitCubicmeterType.CubicmeterPerSecond:
                     this.rbCubicmeterPerSecond.Checked = true;
                     this.rbCubicmeterPerHour.Checked = false;
                     break;
 
-                case UnitCubicmeterType.PerHour:
+                case UnitCubicmeterType.CubicmeterPerHour:
                     this.rbCubicmeterPerSecond.Checked = false;
                     this.rbCubicmeterPerHour.Checked = true;
                     break;
@@ -162,11 +162,11 @@ namespace ObveZo.Controls
 
             switch (VelratiaContext.GetCurrentFlowRatePresentation())
             {
-                case FlowRatePresentation.Volume:
+                case FlowRatePresentation.OriginalAirFlow:
                     this.cbStandardAirFlow.Checked = false;
                     break;
 
-                case FlowRatePresentation.Standard:
+                case FlowRatePresentation.StandardAirFlow:
                     this.cbStandardAirFlow.Checked = true;
                     break;
                 default:
@@ -308,7 +308,7 @@ namespace ObveZo.Controls
             this.cbStandardAirFlow.Text = TranslationService.GetPhrase("standard_air_flow");
             this.lblCustomerID.Text = TranslationService.GetPhrase("customerID");
 
-            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.M)
+            if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI)
             {
                 this.lblConfigOutdoorTemperatureC.Text = TranslationService.GetPhrase("c");
                 this.lblConfigReturnTemperatureC.Text = TranslationService.GetPhrase("c");
@@ -373,8 +373,8 @@ namespace ObveZo.Controls
                 Altitude = configValues.altitude.ToString(),
                 InletPressure = configValues.inletPressure.ToString(),
                 RotorType = (RotorType)((ListItemModel)this.cbConfigTypeOfRotor.SelectedItem).Value,
-                FoilSpacingType = (FoilSpacingType?)(this.cbConfigFoilSpacing.SelectedItem != null ? ((ListItemModel)this.cbConfigFoilSpacing.SelectedItem).Value : 0),
-                RotorDesignType = (RotorDesignType?)(this.cbConfigRotorDesign.SelectedItem != null ? ((ListItemModel)this.cbConfigRotorDesign.SelectedItem).Value : 0)
+                FoilSpacingType = (FoilSpacingType)(this.cbConfigFoilSpacing.SelectedItem != null ? ((ListItemModel)this.cbConfigFoilSpacing.SelectedItem).Value : 0),
+                RotorDesignType = (RotorDesignType)(this.cbConfigRotorDesign.SelectedItem != null ? ((ListItemModel)this.cbConfigRotorDesign.SelectedItem).Value : 0)
             });
         }
 
@@ -413,11 +413,11 @@ namespace ObveZo.Controls
         {
             if (this.cbStandardAirFlow.Checked)
             {
-                VelratiaContext.SetCurrentFlowRatePresentation(FlowRatePresentation.Standard);
+                VelratiaContext.SetCurrentFlowRatePresentation(FlowRatePresentation.StandardAirFlow);
             }
             else
             {
-                VelratiaContext.SetCurrentFlowRatePresentation(FlowRatePresentation.Volume);
+                VelratiaContext.SetCurrentFlowRatePresentation(FlowRatePresentation.OriginalAirFlow);
             }
         }
 
@@ -429,11 +429,11 @@ namespace ObveZo.Controls
 
             switch (productRange)
             {
-                case ProductRange.PUMx:
-                    list.Add(new ListItemModel(TranslationService.GetPhrase(RotorType.Traditional.ToString()), (int)RotorType.Traditional));
+                case ProductRange.Eurovent:
+                    list.Add(new ListItemModel(TranslationService.GetPhrase(RotorType.PUML.ToString()), (int)RotorType.PUML));
                     break;
-                case ProductRange.PUSx:
-                    list.Add(new ListItemModel(TranslationService.GetPhrase(RotorType.PUSx.ToString()), 0));
+                case ProductRange.AHRI:
+                    list.Add(new ListItemModel(TranslationService.GetPhrase(RotorType.PUSL.ToString()), 0));
                     break;
                 default:
                     break;
@@ -446,32 +446,32 @@ namespace ObveZo.Controls
         {
             List<ListItemModel> list = new List<ListItemModel>();
 
-            bool PUMx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PUMx;
-            bool PUSx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PUSx;
+            bool PUMx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent;
+            bool PUSx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.AHRI;
 
             if ((CustomerNumberService.FoilSpacingVisible(customerId, 5) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.W6.ToString()), (int)FoilSpacingType.W6));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.Height14mm.ToString()), (int)FoilSpacingType.Height14mm));
             }
 
             if ((CustomerNumberService.FoilSpacingVisible(customerId, 8) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.W8.ToString()), (int)FoilSpacingType.W8));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.Height155mm.ToString()), (int)FoilSpacingType.Height155mm));
             }
 
-            if ((CustomerNumberService.FoilSpacingVisible(customerId, 1) && !PUSx) || (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PUSx))
+            if ((CustomerNumberService.FoilSpacingVisible(customerId, 1) && !PUSx) || (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.AHRI))
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.W1.ToString()), (int)FoilSpacingType.W1));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.Height17mm.ToString()), (int)FoilSpacingType.Height17mm));
             }
 
             if ((CustomerNumberService.FoilSpacingVisible(customerId, 6) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.M6.ToString()), (int)FoilSpacingType.M6));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.Height20mm.ToString()), (int)FoilSpacingType.Height20mm));
             }
 
             if ((CustomerNumberService.FoilSpacingVisible(customerId, 2) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.M2.ToString()), (int)FoilSpacingType.M2));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(FoilSpacingType.Height265mm.ToString()), (int)FoilSpacingType.Height265mm));
             }
 
             return list;
@@ -480,44 +480,44 @@ namespace ObveZo.Controls
         private List<ListItemModel> RotorDesignTypeList(String customerId)
         {
             bool PUPlus = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2;
-            bool PUMx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PUMx;
-            bool PUSx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PUSx;
+            bool PUMx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent;
+            bool PUSx = CustomerNumberService.GetCustomerProductRangeNo(customerId) == 2 && VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.AHRI;
 
             List<ListItemModel> list = new List<ListItemModel>();
 
             if (CustomerNumberService.RotorDesignVisible(customerId, 0) || PUPlus)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Th.ToString()), (int)RotorDesignType.Th));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Settings_RegAsorp.ToString()), (int)RotorDesignType.Settings_RegAsorp));
             }
 
             if (CustomerNumberService.RotorDesignVisible(customerId, 1) || PUPlus)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Fw.ToString()), (int)RotorDesignType.Fw));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Settings_NonHygroscopic.ToString()), (int)RotorDesignType.Settings_NonHygroscopic));
             }
 
             if ((CustomerNumberService.RotorDesignVisible(customerId, 2) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.SD.ToString()), (int)RotorDesignType.SD));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Settings_NonHygroscopicEdgeReinforced.ToString()), (int)RotorDesignType.Settings_NonHygroscopicEdgeReinforced));
             }
 
             if ((CustomerNumberService.RotorDesignVisible(customerId, 5) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.RSs.ToString()), (int)RotorDesignType.RSs));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Settings_NonHygroscopicEpoxy.ToString()), (int)RotorDesignType.Settings_NonHygroscopicEpoxy));
             }
 
             if (CustomerNumberService.RotorDesignVisible(customerId, 7) || PUPlus)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.MR1.ToString()), (int)RotorDesignType.MR1));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Settings_MimezoSorption.ToString()), (int)RotorDesignType.Settings_MimezoSorption));
             }
 
             if ((CustomerNumberService.RotorDesignVisible(customerId, 8) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.KR.ToString()), (int)RotorDesignType.KR));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Settings_MimezoSorptionEdgeReinforced.ToString()), (int)RotorDesignType.Settings_MimezoSorptionEdgeReinforced));
             }
 
             if ((CustomerNumberService.RotorDesignVisible(customerId, 9) && !PUSx) || PUMx)
             {
-                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.PF.ToString()), (int)RotorDesignType.PF));
+                list.Add(new ListItemModel(TranslationService.GetPhrase(RotorDesignType.Settings_RegAsorpEdgeReinforced.ToString()), (int)RotorDesignType.Settings_RegAsorpEdgeReinforced));
             }
 
             return list;
@@ -563,7 +563,7 @@ namespace ObveZo.Controls
 
         private void SetUnitSettings()
         {
-            UnitType displayunit = UnitType.M;
+            UnitType displayunit = UnitType.SI;
 
             if (this.rbUnitImperial.Checked)
             {
@@ -571,18 +571,18 @@ namespace ObveZo.Controls
             }
             else if (this.rbUnitSI.Checked)
             {
-                displayunit = UnitType.M;
+                displayunit = UnitType.SI;
             }
 
-            UnitCubicmeterType unit = UnitCubicmeterType.PerSecond;
+            UnitCubicmeterType unit = UnitCubicmeterType.CubicmeterPerSecond;
 
             if (this.rbCubicmeterPerSecond.Checked)
             {
-                unit = UnitCubicmeterType.PerSecond;
+                unit = UnitCubicmeterType.CubicmeterPerSecond;
             }
             else if (this.rbCubicmeterPerHour.Checked)
             {
-                unit = UnitCubicmeterType.PerHour;
+                unit = UnitCubicmeterType.CubicmeterPerHour;
             }
 
             VelratiaContext.SetCurrentDisplayUnit(displayunit);
@@ -673,7 +673,7 @@ namespace ObveZo.Controls
             _isDirty = true;
             
 
-            if (!this.ValidateControl((sender as Control).Name, (sender as Control).Text, out errorText, UnitType.M.ToString(), this.rbUnitSI.Checked == true ? UnitType.M.ToString() : UnitType.Imperial.ToString()))
+            if (!this.ValidateControl((sender as Control).Name, (sender as Control).Text, out errorText, UnitType.SI.ToString(), this.rbUnitSI.Checked == true ? UnitType.SI.ToString() : UnitType.Imperial.ToString()))
             {
                 errorProvider.SetIconAlignment(sender as Control, ErrorIconAlignment.MiddleRight);
                 errorProvider.SetIconPadding(sender as Control, 2);
@@ -717,7 +717,7 @@ namespace ObveZo.Controls
             {
                 try
                 {
-                    inputValue = this._convertService.FromUnitToSI<string>((DataType)Enum.Parse(typeof(DataType), valPropItem.Convert), inputValue, displayUnit.ToLower() == "si" ? UnitType.M : UnitType.Imperial);
+                    inputValue = this._convertService.FromUnitToSI<string>((DataType)Enum.Parse(typeof(DataType), valPropItem.Convert), inputValue, displayUnit.ToLower() == "si" ? UnitType.SI : UnitType.Imperial);
                     inputValue = Math.Round(Decimal.Parse(inputValue), 0).ToString();
                 }
                 catch (Exception ex)
@@ -798,7 +798,7 @@ namespace ObveZo.Controls
         {
             _isDirty = true;
             var configValues = this.GetValuesFromControls();
-            VelratiaContext.SetCurrentUnit(UnitType.M);
+            VelratiaContext.SetCurrentUnit(UnitType.SI);
 
             if (sender == this.rbUnitSI && this.rbUnitSI.Checked)
             {
@@ -812,7 +812,7 @@ namespace ObveZo.Controls
                 this.lblConfigInletPressurePa.Text = TranslationService.GetPhrase("kpa");
                 this.lblConfigOutdoorAirFlowM3PerS.Text = TranslationService.GetPhrase("m3_s");
                 this.lblConfigReturnAirFlowM3PerS.Text = TranslationService.GetPhrase("m3_s");
-                VelratiaContext.SetCurrentDisplayUnit(UnitType.M);
+                VelratiaContext.SetCurrentDisplayUnit(UnitType.SI);
                 label1.Text = "m3/s";
                 label2.Text = "m3/s";
 
@@ -852,12 +852,12 @@ namespace ObveZo.Controls
 
             if (sender == this.rbPUMx && this.rbPUMx.Checked)
             {
-                VelratiaContext.SetCurrentCalculationProductRange(ProductRange.PUMx);
+                VelratiaContext.SetCurrentCalculationProductRange(ProductRange.Eurovent);
             }
 
             if (sender == this.rbPUSx && this.rbPUSx.Checked)
             {
-                VelratiaContext.SetCurrentCalculationProductRange(ProductRange.PUSx);
+                VelratiaContext.SetCurrentCalculationProductRange(ProductRange.AHRI);
             }
 
             PopulateRotor_FoilspacingLists(VelratiaContext.GetCustomerID());
@@ -970,11 +970,11 @@ namespace ObveZo.Controls
             if (customerIdCheckResult)
             {
                 ProductRange cutomerProductRange = (ProductRange)CustomerNumberService.GetCustomerProductRangeNo(VelratiaContext.GetCustomerID());
-                ProductRange currentProductRange = ProductRange.PUMx;
+                ProductRange currentProductRange = ProductRange.Eurovent;
 
-                    if (cutomerProductRange == ProductRange.PUMx_PUSx)
+                    if (cutomerProductRange == ProductRange.Eurovent_AHRI)
                     {
-                        currentProductRange = this.rbPUMx.Checked ? ProductRange.PUMx : ProductRange.PUSx;
+                        currentProductRange = this.rbPUMx.Checked ? ProductRange.Eurovent : ProductRange.AHRI;
                     }
                     else
                     {
@@ -986,7 +986,7 @@ namespace ObveZo.Controls
 
                 if (CustomerNumberService.GetCustomerProductRangeNo(VelratiaContext.GetCustomerID()) != 2)
                 {
-                    if ((CustomerNumberService.GetCustomerProductRangeNo(customerIdOld) == 0 && VelratiaContext.GetCustomerProductRange() == ProductRange.PUSx))
+                    if ((CustomerNumberService.GetCustomerProductRangeNo(customerIdOld) == 0 && VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI))
                     {
                         rbUnitImperial.Checked = true;
                     }

@@ -30,7 +30,7 @@ namespace ObveZo.Controls
         /// <summary>
         /// Overwritten from the alfa code radio on each update.
         /// </summary>
-        private RotorRotorType _rotorType = RotorRotorType.Aaa;
+        private RotorRotorType _rotorType = RotorRotorType.NONE;
         private string _customerNumber = "";
 
         public NetPriceListControl()
@@ -91,7 +91,7 @@ namespace ObveZo.Controls
 
             if (rdbAlfaCode_PURABCD.Checked)
             {
-                if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PU)
+                if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent)
                 {
                     panelDriveTypePURABCD.Visible = true;
                     panelDriveTypePURABCD.BringToFront();
@@ -150,7 +150,7 @@ namespace ObveZo.Controls
             // The foil spacing can be chosen only in the PU range. Elsewhere 1.7 mm is checked and
             // locked. No handler is attached to that box, so setting it raises no validation, and
             // the foil rule in CheckedChanged is then always met.
-            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PU)
+            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent)
             {
                 chbFoilSpacing17.CheckedChanged += CheckedChanged;
                 chbFoilSpacing265.CheckedChanged += CheckedChanged;
@@ -270,7 +270,7 @@ namespace ObveZo.Controls
 
             // The PURABCD drive rule checks the same panel that displayDriveType shows for the
             // product range: the full panel in PU and the PUSA panel elsewhere.
-            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PU)
+            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent)
             {
                 if (rdbAlfaCode_PURABCD.Checked && !chbWithoutMotor.Checked && !chbConstantSpeedHeatRecovery3x400V50Hz.Checked &&
                 !chbConstantSpeedHeatRecovery1x230V50Hz.Checked && !chbConstantSpeedHeatRecovery3x230V50HzNorway.Checked &&
@@ -325,20 +325,20 @@ namespace ObveZo.Controls
         {
             if (rdbAlfaCode_PUML.Checked)
             {
-                return RotorRotorType.Eaa;
+                return RotorRotorType.PUML;
             }
 
             if (rdbAlfaCode_PURABCD.Checked)
             {
-                return RotorRotorType.Baa;
+                return RotorRotorType.PURR;
             }
 
             if (rdbAlfaCode_PUMO.Checked)
             {
-                return RotorRotorType.Daa;
+                return RotorRotorType.PUMR;
             }
 
-            return RotorRotorType.Aaa;
+            return RotorRotorType.NONE;
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
@@ -349,7 +349,7 @@ namespace ObveZo.Controls
             List<NetPriceListModel> list;
 
             // Eaa comes from PUML, which is priced as a bare rotor without casing or drive.
-            if (_rotorType == RotorRotorType.Eaa)
+            if (_rotorType == RotorRotorType.PUML)
             {
                 list = GetNetPriceListWithoutCasing(selectedlist);
             }
@@ -379,7 +379,7 @@ namespace ObveZo.Controls
         {
             // Only the captions change with the product range. The radio names and the rotor types
             // they map to stay the same.
-            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PU)
+            if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent)
             {
                 rdbAlfaCode_PUML.Text = "PUML";
                 rdbAlfaCode_PURABCD.Text = "PURABCD/ PURR";
@@ -409,7 +409,7 @@ namespace ObveZo.Controls
                 {
                     var rotorData = _productService.GetRotorOrderingCodes(diameter, item.DesignType, item.FoilSpacingType, _rotorType);
 
-                    if (rotorData.ResultType == VelratiaResultType.Success)
+                    if (rotorData.ResultType == VelratiaResultType.CalculationOk)
                     {
                         // Only the first ordering code is used. Casing and drive stay empty
                         // because this path prices the rotor alone.
@@ -441,7 +441,7 @@ namespace ObveZo.Controls
                     {
                         var rotorData = _productService.GetRotorOrderingCodesPUMR(diameter, item.DesignType, item.FoilSpacingType, _rotorType);
 
-                        if (rotorData.ResultType == VelratiaResultType.Success)
+                        if (rotorData.ResultType == VelratiaResultType.CalculationOk)
                         {
                             var cassetteCasingList = GetCassetteCasingTypeList();
                             var cassetteDriveList = GetCassetteDriveTypeList();
@@ -455,7 +455,7 @@ namespace ObveZo.Controls
                                 {
                                     var cassetteData = _productService.GetCassetteOrderingCodes(diameter, caseType, driveType);
 
-                                    if (cassetteData.ResultType == VelratiaResultType.Success)
+                                    if (cassetteData.ResultType == VelratiaResultType.CalculationOk)
                                     {
                                         // The cassette path has no separate drive code, so that
                                         // column stays empty and its price is passed as an empty
@@ -477,9 +477,9 @@ namespace ObveZo.Controls
                     {
                         // Above 250 the rotor is always looked up as Daa, whatever _rotorType
                         // holds.
-                        var rotorData = _productService.GetRotorOrderingCodesPUMR(diameter, item.DesignType, item.FoilSpacingType, RotorRotorType.Daa);
+                        var rotorData = _productService.GetRotorOrderingCodesPUMR(diameter, item.DesignType, item.FoilSpacingType, RotorRotorType.PUMR);
 
-                        if (rotorData != null && rotorData.ResultType == VelratiaResultType.Success)
+                        if (rotorData != null && rotorData.ResultType == VelratiaResultType.CalculationOk)
                         {
                             var caseDriveTypes = GetCaseDriveTypeList();
 
@@ -487,7 +487,7 @@ namespace ObveZo.Controls
                             {
                                 var casedata = _productService.GetCaseOrderingCodes(diameter, item.DesignType, item.FoilSpacingType, driveType);
 
-                                if (casedata.ResultType == VelratiaResultType.Success)
+                                if (casedata.ResultType == VelratiaResultType.CalculationOk)
                                 {
                                     // The case lookup returns casing and drive as separate codes
                                     // and prices, so all three columns are filled.
@@ -531,27 +531,27 @@ namespace ObveZo.Controls
 
             if (chbNonHygroscopicRotor.Checked)
             {
-                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.NonHygroscopicRotor));
+                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.NonHygroscopic));
             }
 
             if (chbEdgeReinforcedNonHygroscopicRotor.Checked)
             {
-                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.EdgeReinforcedNonHygroscopicRotor));
+                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.NonHygroscopicEdgeReinforced));
             }
 
             if (chbEpoxyCoatedNonHygroscopicRotor.Checked)
             {
-                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.EpoxyCoatedNonHygroscopicRotor));
+                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.NonHygroscopicEpoxy));
             }
 
             if (chbVelratiaSorption.Checked)
             {
-                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.VelratiaSorption));
+                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.MimezoSorption));
             }
 
             if (chbVelratiaSorptionEdgeReinforced.Checked)
             {
-                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.VelratiaSorptionEdgeReinforced));
+                selectedlist.AddRange(GetNetPriceSelectList(VelratiaDesignType.MimezoSorptionEdgeReinforced));
             }
             if (chbRegAsorpEdgeReinforced.Checked)
             {
@@ -567,41 +567,41 @@ namespace ObveZo.Controls
 
             if (chbFoilSpacing17.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing17mm);
+                retval.Add(VelratiaFoilSpacingType.Height17);
             }
             if (chbFoilSpacing265.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing265mm);
+                retval.Add(VelratiaFoilSpacingType.Height265);
             }
 
             if (chbFoilSpacing14.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing14mm);
+                retval.Add(VelratiaFoilSpacingType.Height14);
             }
 
             if (chbFoilSpacing20.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing20mm);
+                retval.Add(VelratiaFoilSpacingType.Height20);
             }
 
             if (chbFoilSpacing155.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing155mm);
+                retval.Add(VelratiaFoilSpacingType.Height155);
             }
 
             if (chbFoilSpacing16_270.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing16mm270);
+                retval.Add(VelratiaFoilSpacingType.Width270Efficient16);
             }
 
             if (chbFoilSpacing18_270.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing18mm270);
+                retval.Add(VelratiaFoilSpacingType.Width270Efficient18);
             }
 
             if (chbFoilSpacing21_270.Checked)
             {
-                retval.Add(VelratiaFoilSpacingType.Foilspacing21mm270);
+                retval.Add(VelratiaFoilSpacingType.Width270Efficient21);
             }
 
             return retval;
@@ -629,10 +629,10 @@ namespace ObveZo.Controls
         private List<CassetteCasingType> GetCassetteCasingTypeList()
         {
             var retval = new List<CassetteCasingType>();
-            retval.Add(CassetteCasingType.GalvanizedSteelSheetEUIndex);
-            retval.Add(CassetteCasingType.StainlessSteelAISI304AISI430EUIndex);
-            retval.Add(CassetteCasingType.StainlessSteelEN1450124301310EUIndex);
-            retval.Add(CassetteCasingType.StainlessSteelEN145012429152854410EUIndex);
+            retval.Add(CassetteCasingType.PURA);
+            retval.Add(CassetteCasingType.PURB);
+            retval.Add(CassetteCasingType.PURC);
+            retval.Add(CassetteCasingType.PURD);
 
             return retval;
         }
@@ -648,49 +648,49 @@ namespace ObveZo.Controls
             if (rdbAlfaCode_PURABCD.Checked)
             {
 
-                if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.PU)
+                if (VelratiaContext.GetCurrentCalculationProductRange() == ProductRange.Eurovent)
                 {
                     if (chbWithoutMotor.Checked)
                     {
-                        retval.Add(CassetteDriveType.WithoutElectricMotor);
+                        retval.Add(CassetteDriveType.WithoutMotor);
                     }
                     if (chbConstantSpeedHeatRecovery3x400V50Hz.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery3x400V50Hz);
+                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery3X400V50Hz);
                     }
 
                     if (chbConstantSpeedHeatRecovery1x230V50Hz.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery1x230V50Hz);
+                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery1X230V50Hz);
                     }
 
                     if (chbConstantSpeedHeatRecovery3x230V50HzNorway.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery3x230V50HzNorway);
+                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery3X230V50HzNorway);
                     }
 
                     if (chbConstantSpeedCoolingRecovery3x400V50Hz.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery3x400V50Hz);
+                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery3X400V50Hz);
                     }
 
                     if (chbConstantSpeedCoolingRecovery1x230V50Hz.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery1x230V50Hz);
+                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery1X230V50Hz);
                     }
 
                     if (chbConstantSpeedCoolingRecovery3x230V50HzNorway.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery3x230V50HzNorway);
+                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery3X230V50HzNorway);
                     }
 
                     if (chbVariableSpeedWithRotationMonitor1x2305060Hz.Checked)
                     {
-                        retval.Add(CassetteDriveType.VariableSpeedWithRotationMonitor1X23050Or60Hz);
+                        retval.Add(CassetteDriveType.VariableSpeedWith1X230V50Or60HzWithSpeedDetector);
                     }
                     if (chbVariableSpeedWithSpeedDetectorAndDisplay.Checked)
                     {
-                        retval.Add(CassetteDriveType.VariableSpeedWithSpeedDetectorAndDisplay1X23050Or60Hz);
+                        retval.Add(CassetteDriveType.VariableSpeedWithDisplay1X230V50Or60Hz);
                     }
 
                     if (chbConstantSpeedHeatRecovery3x400V60Hz.Checked)
@@ -723,11 +723,11 @@ namespace ObveZo.Controls
                 {
                     if (chbWithoutMotorPUSA.Checked)
                     {
-                        retval.Add(CassetteDriveType.WithoutElectricMotor);
+                        retval.Add(CassetteDriveType.WithoutMotor);
                     }
                     if (chbConstantSpeedHeatRecovery3x400V50HzPUSA.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery3x400V50Hz);
+                        retval.Add(CassetteDriveType.ConstantSpeedHeatRecovery3X400V50Hz);
                     }
                     if (chbVariableSpeedWith1X220VTo240V50Or60HzWithSpeedDetectorPUSA.Checked)
                     {
@@ -735,7 +735,7 @@ namespace ObveZo.Controls
                     }
                     if (chbConstantSpeedCoolingRecovery3x400V50HzPUSA.Checked)
                     {
-                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery3x400V50Hz);
+                        retval.Add(CassetteDriveType.ConstantSpeedCoolingRecovery3X400V50Hz);
                     }
                 }
             }
@@ -754,48 +754,48 @@ namespace ObveZo.Controls
             {
                 if (chbWithoutMotorCalculatedForHeatRecovery.Checked)
                 {
-                    retval.Add(CaseDriveType.WithoutElectricMotorCalculatedForHeatrecovery);
+                    retval.Add(CaseDriveType.WithoutMotorCalculatedForHeatRecovery);
                 }
 
                 if (chbConstantSpeedHeatRecovery3x220240380420V50Hz.Checked)
                 {
-                    retval.Add(CaseDriveType.ConstantSpeedHeatRecovery3x220240380420V50Hz);
+                    retval.Add(CaseDriveType.ConstantSpeedHeatRecovery3X220And50Hz);
                 }
 
                 if (chbWithoutMotorCalculatedForCoolingRecovery.Checked)
                 {
-                    retval.Add(CaseDriveType.WithoutElectricMotorCalculatedForCoolingRecovery);
+                    retval.Add(CaseDriveType.WithoutMotorCalculatedForCoolingRecovery);
                 }
 
                 if (chbConstantSpeedCoolingRecovery3x220240380420V50Hz.Checked)
                 {
-                    retval.Add(CaseDriveType.ConstantSpeedCoolingRecovery3x220240380420V50Hz);
+                    retval.Add(CaseDriveType.ConstantSpeedCoolingRecovery3X220And50Hz);
                 }
 
                 if (chbVariableSpeedStandardInclRotMonitor1x220240V5060HzRotorSize60340.Checked)
                 {
-                    retval.Add(CaseDriveType.VariableSpeedStandardInclRotMonitor1x220240V5060HzRotorSize060340);
+                    retval.Add(CaseDriveType.VariableSpeedStandardInclRotMonitor1X220to240VAnd50to60Hz);
                 }
                 if (chbVariableSpeedWithDisplay1x220240V5060HzInclRotMonitorRotorSize060340.Checked)
                 {
-                    retval.Add(CaseDriveType.VariableSpeedWithDisplay1x220240V5060HzInclRotMonitorRotorSize060340);
+                    retval.Add(CaseDriveType.VariableSpeedWithDisplay);
                 }
                 if (chbVariableSpeedFrequencyInverterWithSpeedDetector1x220240V5060HzRotorSize345500.Checked)
                 {
-                    retval.Add(CaseDriveType.VariableSpeedFrequencyInverterWithSpeedDetector1x220240V5060HzRotorSize345500);
+                    retval.Add(CaseDriveType.VariableSpeedFrequencyInverterWithSpeedDetector);
                 }
 
                 if (chbConstantSpeedHeatRecovery3x220240380420V60Hz.Checked)
                 {
-                    retval.Add(CaseDriveType.ConstantSpeedHeatRecovery3x220240380420V60Hz);
+                    retval.Add(CaseDriveType.ConstantSpeedHeatRecovery3X220And60Hz);
                 }
                 if (chbConstantSpeedCoolingRecovery3x220240380420V60Hz.Checked)
                 {
-                    retval.Add(CaseDriveType.ConstantSpeedCoolingRecovery3x220240380420V60Hz);
+                    retval.Add(CaseDriveType.ConstantSpeedCoolingRecovery3X220And60Hz);
                 }
                 if (chbConstantSspeedCoolingRecovery3x440V60Hz.Checked)
                 {
-                    retval.Add(CaseDriveType.ConstantSpeedCoolingRecovery3x440V60Hz);
+                    retval.Add(CaseDriveType.ConstantSpeedCoolingRecovery3X440VAnd60Hz);
                 }
             }
 

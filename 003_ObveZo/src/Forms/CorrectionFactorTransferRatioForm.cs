@@ -34,7 +34,7 @@ namespace ObveZo.Forms
         {
             // The Ecobox range gets a reduced view: the OACF rows are hidden and the two EATR rows
             // are reused, the first for EATR with purge and the second for OACF with purge.
-            if (VelratiaContext.GetCustomerProductRange() == ProductRange.Ecobox)
+            if (VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI)
             {
                 lblCalcOacf0Pa.Visible = false;
                 lblCalcOacf0PaWithoutPurge.Visible = false;
@@ -56,7 +56,7 @@ namespace ObveZo.Forms
 
                 // PressDiff is shown exactly as given; only the unit suffix changes, and the
                 // number is never converted.
-                if (unitType == UnitType.Metric)
+                if (unitType == UnitType.SI)
                 {
                     lblCalcEatr250Pa1.Text = "EATR [" + input.PressDiff + " Pa]";
                     lblCalcEatr250Pa2.Text = "OACF [" + input.PressDiff + " Pa]";
@@ -69,7 +69,7 @@ namespace ObveZo.Forms
             }
             else
             {
-                if (unitType == UnitType.Metric)
+                if (unitType == UnitType.SI)
                 {
                     lblCalcEatr250Pa1.Text = "EATR [250 Pa]";
                     // Both EATR rows share one pressure; the purge labels beside them tell them

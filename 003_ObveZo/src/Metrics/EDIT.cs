@@ -27,7 +27,9 @@ namespace ObveZo.Metrics
 
     public static class EDITAPI
     {
-        private const string apiUrl = "https://edit.vendor.example/api/VendorAPI/";
+        // The metric server and the address service are set in the settings (EditApiUrl,
+        // IpServiceUrl); here they point at the local stand-in, stubs/EditApi.
+        private static string apiUrl => Properties.Settings.Default.EditApiUrl;
         private const string RecentMetric = "RecentMetric_Connected_Post";
         private const string RecentError = "RecentError_Post";
         private const string NexusApplications = "Nexus_GetApplications";
@@ -116,7 +118,7 @@ namespace ObveZo.Metrics
         }
 
         /// <summary>
-        /// Returns the raw response body of the ipify service, decoded as UTF-8, as the public
+        /// Returns the raw response body of the address service, decoded as UTF-8, as the public
         /// address.
         /// </summary>
         public static string GetIp()
@@ -127,7 +129,7 @@ namespace ObveZo.Metrics
             UTF8Encoding mUTF8 = new UTF8Encoding();
             WebClient mClient = new WebClient();
             Byte[] mData;
-            mData = mClient.DownloadData("https://api.ipify.org/");
+            mData = mClient.DownloadData(Properties.Settings.Default.IpServiceUrl);
             string node = mUTF8.GetString(mData);
             return node;
         }

@@ -184,12 +184,12 @@ namespace ObveZo.Model
                     }
                     switch (VelratiaContext.GetCurrentDisplayUnit())
                     {
-                        case UnitType.Input:
+                        case UnitType.SI:
                             // Text of the SI (Input) display is taken up to the first whitespace,
                             // so "50" gives 50.
                             str = ((ComboBox)sender).Text.Split()[0];
                             break;
-                        case UnitType.Output:
+                        case UnitType.Imperial:
                             // Output display lists are formatted as "converted (SI cm)". The
                             // number inside the parentheses is taken, so "19.7 (50 cm)" gives
                             // "50". The property therefore receives the SI value, not the
@@ -297,10 +297,10 @@ namespace ObveZo.Model
         /// </summary>
         public double txtInputStandardAirVolumeSupplyOut
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Amount, this._input.StandardAirVolumeSupplyOut, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AirFlow, this._input.StandardAirVolumeSupplyOut, this._input.DisplayUnit);
             set
             {
-                this._input.StandardAirVolumeSupplyOut = this._convertService.FromUnitToSI<double>(DataType.Amount, value, this._input.DisplayUnit);
+                this._input.StandardAirVolumeSupplyOut = this._convertService.FromUnitToSI<double>(DataType.AirFlow, value, this._input.DisplayUnit);
                 if (!this.OptionTableSelect)
                     return;
                 this.AirSupplyChanged = true;
@@ -309,17 +309,17 @@ namespace ObveZo.Model
 
         public double txtInputStandardAirVolumeExhaustIn
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Amount, this._input.StandardAirVolumeExhaustIn, this._input.DisplayUnit);
-            set => this._input.StandardAirVolumeExhaustIn = this._convertService.FromUnitToSI<double>(DataType.Amount, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AirFlow, this._input.StandardAirVolumeExhaustIn, this._input.DisplayUnit);
+            set => this._input.StandardAirVolumeExhaustIn = this._convertService.FromUnitToSI<double>(DataType.AirFlow, value, this._input.DisplayUnit);
         }
 
         public double txtInputStandardAirMassSupplyOut
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Mass, this._input.StandardAirMassSupplyOut, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.MassFlow, this._input.StandardAirMassSupplyOut, this._input.DisplayUnit);
             // Writes the SI value. AirSupplyChanged is raised only in table-select mode.
             set
             {
-                this._input.StandardAirMassSupplyOut = this._convertService.FromUnitToSI<double>(DataType.Mass, value, this._input.DisplayUnit);
+                this._input.StandardAirMassSupplyOut = this._convertService.FromUnitToSI<double>(DataType.MassFlow, value, this._input.DisplayUnit);
                 if (!this.OptionTableSelect)
                     return;
                 this.AirSupplyChanged = true;
@@ -328,8 +328,8 @@ namespace ObveZo.Model
 
         public double txtInputStandardAirMassExhaustIn
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Mass, this._input.StandardAirMassExhaustIn, this._input.DisplayUnit);
-            set => this._input.StandardAirMassExhaustIn = this._convertService.FromUnitToSI<double>(DataType.Mass, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.MassFlow, this._input.StandardAirMassExhaustIn, this._input.DisplayUnit);
+            set => this._input.StandardAirMassExhaustIn = this._convertService.FromUnitToSI<double>(DataType.MassFlow, value, this._input.DisplayUnit);
         }
 
         public bool AirSupplyChanged { get; set; }
@@ -348,8 +348,8 @@ namespace ObveZo.Model
 
         public double txtInputOutdoorAirHumidityWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativeHumidity, this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public double txtInputReturnTemperatureWinter
@@ -360,8 +360,8 @@ namespace ObveZo.Model
 
         public double txtInputReturnAirHumidityWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativeHumidity, this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public bool chbInputSummer
@@ -378,8 +378,8 @@ namespace ObveZo.Model
 
         public double txtInputOutdoorAirHumiditySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativeHumidity, this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public double txtInputReturnTemperatureSummer
@@ -390,8 +390,8 @@ namespace ObveZo.Model
 
         public double txtInputReturnAirHumiditySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativeHumidity, this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public int txtInputRotationalSpeed
@@ -402,8 +402,8 @@ namespace ObveZo.Model
 
         public double txtInputAltitude
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Distance, this._input.Altitude, this._input.DisplayUnit);
-            set => this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Distance, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Altitude, this._input.Altitude, this._input.DisplayUnit);
+            set => this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Altitude, value, this._input.DisplayUnit);
         }
 
         public double txtInputAtmosphericPressure
@@ -553,7 +553,7 @@ namespace ObveZo.Model
         public double cbInputDiameter
         {
             // The displayed value is rounded to one decimal after conversion from SI.
-            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)this._input.DirectSelectInput.Diameter, this._input.DisplayUnit), 1);
+            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Diameter, (double)this._input.DirectSelectInput.Diameter, this._input.DisplayUnit), 1);
             set => this.SetDiameter(value);
         }
 
@@ -573,8 +573,8 @@ namespace ObveZo.Model
                 // In the Output display each entry reads as the converted value to one decimal,
                 // followed by the SI value in parentheses. UpdateModelValue parses the
                 // parenthesised number back.
-                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Output)
-                    strings = this.DirectSelectDiameterList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
+                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Imperial)
+                    strings = this.DirectSelectDiameterList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Diameter, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
                 return strings.ToList<string>();
             }
         }
@@ -587,7 +587,7 @@ namespace ObveZo.Model
         /// </summary>
         public string lblInputDiameterSpan
         {
-            get => this._convertService.TextFromSIToCorrectUnit(DataType.Length, this.DirectSelectDiameterRangeLabel, this._input.DisplayUnit);
+            get => this._convertService.TextFromSIToCorrectUnit(DataType.Diameter, this.DirectSelectDiameterRangeLabel, this._input.DisplayUnit);
             set => this.DirectSelectDiameterRangeLabel = value;
         }
 
@@ -611,7 +611,7 @@ namespace ObveZo.Model
         }
         public double cbInputWidth
         {
-            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)this._input.DirectSelectInput.Width, this._input.DisplayUnit), 1);
+            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)this._input.DirectSelectInput.Width, this._input.DisplayUnit), 1);
             set => this.SetWidth(value);
         }
 
@@ -627,8 +627,8 @@ namespace ObveZo.Model
             get
             {
                 IEnumerable<string> strings = this.DirectSelectWidthList.Select<int, string>((Func<int, string>)(x => x.ToString()));
-                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Output)
-                    strings = this.DirectSelectWidthList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
+                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Imperial)
+                    strings = this.DirectSelectWidthList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
                 return strings.ToList<string>();
             }
         }
@@ -637,13 +637,13 @@ namespace ObveZo.Model
 
         public string lblInputHeightSpan
         {
-            get => this._convertService.TextFromSIToCorrectUnit(DataType.Length, this.DirectSelectHeightRangeLabel, this._input.DisplayUnit);
+            get => this._convertService.TextFromSIToCorrectUnit(DataType.Measure, this.DirectSelectHeightRangeLabel, this._input.DisplayUnit);
             set => this.DirectSelectHeightRangeLabel = value;
         }
 
         public double cbOrderingKeysWidth
         {
-            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)this._input.DirectSelectInput.Width, this._input.DisplayUnit), 1);
+            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)this._input.DirectSelectInput.Width, this._input.DisplayUnit), 1);
             // No unit conversion and no list insertion happen here. The value is truncated to int
             // and written as given, unlike SetWidth.
             set => this._input.DirectSelectInput.Width = (int)value;
@@ -659,8 +659,8 @@ namespace ObveZo.Model
             get
             {
                 IEnumerable<string> strings = this.DirectSelectWidthList.Select<int, string>((Func<int, string>)(x => x.ToString()));
-                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Output)
-                    strings = this.DirectSelectWidthList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
+                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Imperial)
+                    strings = this.DirectSelectWidthList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
                 return strings.ToList<string>();
             }
         }
@@ -678,7 +678,7 @@ namespace ObveZo.Model
 
         public double cbInputHeight
         {
-            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)this._input.DirectSelectInput.Height, this._input.DisplayUnit), 1);
+            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)this._input.DirectSelectInput.Height, this._input.DisplayUnit), 1);
             set => this.SetHeight(value);
         }
 
@@ -694,8 +694,8 @@ namespace ObveZo.Model
             get
             {
                 IEnumerable<string> strings = this.DirectSelectHeightList.Select<int, string>((Func<int, string>)(x => x.ToString()));
-                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Output)
-                    strings = this.DirectSelectHeightList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
+                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Imperial)
+                    strings = this.DirectSelectHeightList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
                 return strings.ToList<string>();
             }
         }
@@ -704,13 +704,13 @@ namespace ObveZo.Model
 
         public string lblInputWidthSpan
         {
-            get => this._convertService.TextFromSIToCorrectUnit(DataType.Length, this.DirectSelectWidthRangeLabel, this._input.DisplayUnit);
+            get => this._convertService.TextFromSIToCorrectUnit(DataType.Measure, this.DirectSelectWidthRangeLabel, this._input.DisplayUnit);
             set => this.DirectSelectWidthRangeLabel = value;
         }
 
         public double cbOrderingKeysHeight
         {
-            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)this._input.DirectSelectInput.Height, this._input.DisplayUnit), 1);
+            get => Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)this._input.DirectSelectInput.Height, this._input.DisplayUnit), 1);
             // No unit conversion and no list insertion happen here. The value is truncated to int
             // and written as given, unlike SetHeight.
             set => this._input.DirectSelectInput.Height = (int)value;
@@ -726,8 +726,8 @@ namespace ObveZo.Model
             get
             {
                 IEnumerable<string> strings = this.DirectSelectHeightList.Select<int, string>((Func<int, string>)(x => x.ToString()));
-                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Output)
-                    strings = this.DirectSelectHeightList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
+                if (VelratiaContext.GetCurrentDisplayUnit() == UnitType.Imperial)
+                    strings = this.DirectSelectHeightList.Select<int, string>((Func<int, string>)(x => this._convertService.FromSIToCorrectUnit<double>(DataType.Measure, (double)x, this._input.DisplayUnit).ToString("0.0") + " (" + x.ToString() + " " + TranslationService.GetPhrase("cm") + ")"));
                 return strings.ToList<string>();
             }
         }
@@ -763,18 +763,18 @@ namespace ObveZo.Model
             {
                 SelectDataModel selectDataModel2 = new SelectDataModel();
                 selectDataModel2.RotorDiameter = selectDataModel1.RotorDiameter;
-                selectDataModel2.MinAirflow = this._convertService.FromSIToCorrectUnit<string>(DataType.Amount, selectDataModel1.MinAirflowNoConvert(), this._input.DisplayUnit);
-                selectDataModel2.MaxAirflow = this._convertService.FromSIToCorrectUnit<string>(DataType.Amount, selectDataModel1.MaxAirflowNoConvert(), this._input.DisplayUnit);
-                selectDataModel2.Width = this._convertService.FromSIToCorrectUnit<string>(DataType.Length, selectDataModel1.Width, this._input.DisplayUnit);
-                selectDataModel2.Height = this._convertService.FromSIToCorrectUnit<string>(DataType.Length, selectDataModel1.Height, this._input.DisplayUnit);
-                selectDataModel2.ConstantPhase = this._convertService.FromSIToCorrectUnit<string>(DataType.ElectricalPhase, selectDataModel1.ConstantPhase, this._input.DisplayUnit);
-                selectDataModel2.ConstantVoltage = this._convertService.FromSIToCorrectUnit<string>(DataType.ElectricalPotential, selectDataModel1.ConstantVoltage, this._input.DisplayUnit);
-                selectDataModel2.RotorLength = this._convertService.FromSIToCorrectUnit<string>(DataType.Length, selectDataModel1.RotorLength, this._input.DisplayUnit);
-                selectDataModel2.VariablePhase = this._convertService.FromSIToCorrectUnit<string>(DataType.ElectricalPhase, selectDataModel1.VariablePhase, this._input.DisplayUnit);
-                selectDataModel2.VariableVoltage = this._convertService.FromSIToCorrectUnit<string>(DataType.ElectricalPotential, selectDataModel1.VariableVoltage, this._input.DisplayUnit);
+                selectDataModel2.MinAirflow = this._convertService.FromSIToCorrectUnit<string>(DataType.AirFlow, selectDataModel1.MinAirflowNoConvert(), this._input.DisplayUnit);
+                selectDataModel2.MaxAirflow = this._convertService.FromSIToCorrectUnit<string>(DataType.AirFlow, selectDataModel1.MaxAirflowNoConvert(), this._input.DisplayUnit);
+                selectDataModel2.Width = this._convertService.FromSIToCorrectUnit<string>(DataType.Measure, selectDataModel1.Width, this._input.DisplayUnit);
+                selectDataModel2.Height = this._convertService.FromSIToCorrectUnit<string>(DataType.Measure, selectDataModel1.Height, this._input.DisplayUnit);
+                selectDataModel2.ConstantPhase = this._convertService.FromSIToCorrectUnit<string>(DataType.Phase, selectDataModel1.ConstantPhase, this._input.DisplayUnit);
+                selectDataModel2.ConstantVoltage = this._convertService.FromSIToCorrectUnit<string>(DataType.Voltage, selectDataModel1.ConstantVoltage, this._input.DisplayUnit);
+                selectDataModel2.RotorLength = this._convertService.FromSIToCorrectUnit<string>(DataType.Measure, selectDataModel1.RotorLength, this._input.DisplayUnit);
+                selectDataModel2.VariablePhase = this._convertService.FromSIToCorrectUnit<string>(DataType.Phase, selectDataModel1.VariablePhase, this._input.DisplayUnit);
+                selectDataModel2.VariableVoltage = this._convertService.FromSIToCorrectUnit<string>(DataType.Voltage, selectDataModel1.VariableVoltage, this._input.DisplayUnit);
                 // The imperial diameter is always converted with UnitType.Output, whatever the
                 // display unit is, and rounded to three decimals.
-                selectDataModel2.SetRotorDiameterImperial(Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Length, (double)selectDataModel1.GetRotorDiameter(), UnitType.Output), 3));
+                selectDataModel2.SetRotorDiameterImperial(Math.Round(this._convertService.FromSIToCorrectUnit<double>(DataType.Diameter, (double)selectDataModel1.GetRotorDiameter(), UnitType.Imperial), 3));
                 selectDataModel2.SetAirVelocitySummer(this._convertService.FromSIToCorrectUnit<double>(DataType.Velocity, selectDataModel1.GetAirVelocitySummer().GetValueOrDefault(), this._input.DisplayUnit));
                 selectDataModel2.SetAirVelocityWinter(this._convertService.FromSIToCorrectUnit<double>(DataType.Velocity, selectDataModel1.GetAirVelocityWinter().GetValueOrDefault(), this._input.DisplayUnit));
                 selectDataModel2.SetPressureDropWinter(this._convertService.FromSIToCorrectUnit<double>(DataType.PressureDrop, selectDataModel1.GetPressureDropWinter().GetValueOrDefault(), this._input.DisplayUnit));
@@ -785,8 +785,8 @@ namespace ObveZo.Model
                 selectDataModel2.SetHumidityEfficiencySummer(selectDataModel1.GetHumidityEfficiencySummer().GetValueOrDefault());
                 selectDataModel2.SetSupplyAirTemperatureWinter(this._convertService.FromSIToCorrectUnit<double>(DataType.Temperature, selectDataModel1.GetSupplyAirTemperatureWinter().GetValueOrDefault(), this._input.DisplayUnit));
                 selectDataModel2.SetSupplyAirTemperatureSummer(this._convertService.FromSIToCorrectUnit<double>(DataType.Temperature, selectDataModel1.GetSupplyAirTemperatureSummer().GetValueOrDefault(), this._input.DisplayUnit));
-                selectDataModel2.SetSupplyAirHumidityWinter(this._convertService.FromSIToCorrectUnit<double>(DataType.RelativeHumidity, selectDataModel1.GetSupplyAirHumidityWinter().GetValueOrDefault(), this._input.DisplayUnit));
-                selectDataModel2.SetSupplyAirHumiditySummer(this._convertService.FromSIToCorrectUnit<double>(DataType.RelativeHumidity, selectDataModel1.GetSupplyAirHumiditySummer().GetValueOrDefault(), this._input.DisplayUnit));
+                selectDataModel2.SetSupplyAirHumidityWinter(this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, selectDataModel1.GetSupplyAirHumidityWinter().GetValueOrDefault(), this._input.DisplayUnit));
+                selectDataModel2.SetSupplyAirHumiditySummer(this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, selectDataModel1.GetSupplyAirHumiditySummer().GetValueOrDefault(), this._input.DisplayUnit));
                 selectDataModel2.SetEN308EfficiencyWinter(selectDataModel1.GetEN308EfficiencyWinter().GetValueOrDefault());
                 selectDataModel2.SetEN308EfficiencySummer(selectDataModel1.GetEN308EfficiencySummer().GetValueOrDefault());
                 // The display unit is taken from VelratiaContext, not from _input.DisplayUnit.
@@ -822,12 +822,12 @@ namespace ObveZo.Model
             {
                 switch (this._input.RotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         return this._input.RotorSectorized;
-                    case RotorRotorType.Case:
-                        return this._input.CaseSectorized;
-                    case RotorRotorType.Cassette:
-                        return this._input.CassetteSectorized;
+                    case RotorRotorType.PUMR:
+                        return (RotorSectorizedType)this._input.CaseSectorized;
+                    case RotorRotorType.PURR:
+                        return (RotorSectorizedType)this._input.CassetteSectorized;
                     default:
                         throw new NotImplementedException();
                 }
@@ -837,15 +837,15 @@ namespace ObveZo.Model
                 RotorRotorType rotorType = this._input.RotorType;
                 switch (rotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         this._input.RotorSectorized = value;
                         break;
                     // In the Case branch the setter does nothing, so CaseSectorized cannot be
                     // changed through this property.
-                    case RotorRotorType.Case:
+                    case RotorRotorType.PUMR:
                         break;
-                    case RotorRotorType.Cassette:
-                        this._input.CassetteSectorized = value;
+                    case RotorRotorType.PURR:
+                        this._input.CassetteSectorized = (CassetteSectorizedType)value;
                         break;
                     default:
                         throw new NotImplementedException();
@@ -859,12 +859,12 @@ namespace ObveZo.Model
             {
                 switch (this._input.RotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         return this._input.RotorMaterial;
-                    case RotorRotorType.Case:
-                        return this._input.CaseMaterial;
-                    case RotorRotorType.Cassette:
-                        return this._input.CassetteMaterial;
+                    case RotorRotorType.PUMR:
+                        return (RotorMaterialType)this._input.CaseMaterial;
+                    case RotorRotorType.PURR:
+                        return (RotorMaterialType)this._input.CassetteMaterial;
                     default:
                         throw new NotImplementedException();
                 }
@@ -874,14 +874,14 @@ namespace ObveZo.Model
                 RotorRotorType rotorType = this._input.RotorType;
                 switch (rotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         this._input.RotorMaterial = value;
                         break;
-                    case RotorRotorType.Case:
-                        this._input.CaseMaterial = value;
+                    case RotorRotorType.PUMR:
+                        this._input.CaseMaterial = (CaseMaterialType)value;
                         break;
-                    case RotorRotorType.Cassette:
-                        this._input.CassetteMaterial = value;
+                    case RotorRotorType.PURR:
+                        this._input.CassetteMaterial = (CassetteMaterialType)value;
                         break;
                     default:
                         throw new NotImplementedException();
@@ -899,12 +899,12 @@ namespace ObveZo.Model
             {
                 switch (this._input.RotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         return this._input.RotorDeliveryVersion;
-                    case RotorRotorType.Case:
+                    case RotorRotorType.PUMR:
                         throw new NotImplementedException();
-                    case RotorRotorType.Cassette:
-                        return this._input.CassetteDeliveryVersion;
+                    case RotorRotorType.PURR:
+                        return (RotorDeliveryVersionType)this._input.CassetteDeliveryVersion;
                     default:
                         throw new NotImplementedException();
                 }
@@ -914,13 +914,13 @@ namespace ObveZo.Model
                 RotorRotorType rotorType = this._input.RotorType;
                 switch (rotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         this._input.RotorDeliveryVersion = value;
                         break;
-                    case RotorRotorType.Case:
+                    case RotorRotorType.PUMR:
                         throw new NotImplementedException();
-                    case RotorRotorType.Cassette:
-                        this._input.CassetteDeliveryVersion = value;
+                    case RotorRotorType.PURR:
+                        this._input.CassetteDeliveryVersion = (CassetteDeliveryVersionType)value;
                         break;
                     default:
                         throw new NotImplementedException();
@@ -973,12 +973,12 @@ namespace ObveZo.Model
             {
                 switch (this._input.RotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         throw new NotImplementedException();
-                    case RotorRotorType.Case:
+                    case RotorRotorType.PUMR:
                         return this._input.CaseType;
-                    case RotorRotorType.Cassette:
-                        return this._input.CassetteCasing;
+                    case RotorRotorType.PURR:
+                        return (CaseType)this._input.CassetteCasing;
                     default:
                         throw new NotImplementedException();
                 }
@@ -988,13 +988,13 @@ namespace ObveZo.Model
                 RotorRotorType rotorType = this._input.RotorType;
                 switch (rotorType)
                 {
-                    case RotorRotorType.Rotor:
+                    case RotorRotorType.PUML:
                         throw new NotImplementedException();
-                    case RotorRotorType.Case:
+                    case RotorRotorType.PUMR:
                         this._input.CaseType = value;
                         break;
-                    case RotorRotorType.Cassette:
-                        this._input.CassetteCasing = value;
+                    case RotorRotorType.PURR:
+                        this._input.CassetteCasing = (CassetteCasingType)value;
                         break;
                     default:
                         throw new NotImplementedException();
@@ -1150,7 +1150,7 @@ namespace ObveZo.Model
         /// </summary>
         public List<ListItemModel> OrderingKeysCassetteCasingList
         {
-            get => this._lookup.GetCassetteCasingList(this.cbOrderingKeysSectorized, this.cbOrderingKeysRotorDeliveryVersion, this.Diameter).ToListItemModelList();
+            get => this._lookup.GetCassetteCasingList((CassetteSectorizedType)this.cbOrderingKeysSectorized, (CassetteDeliveryVersionType)this.cbOrderingKeysRotorDeliveryVersion, this.Diameter).ToListItemModelList();
         }
 
         public List<ListItemModel> OrderingKeysCassetteCasingVariantList
@@ -1166,7 +1166,7 @@ namespace ObveZo.Model
         public List<ListItemModel> OrderingKeysCassetteDriveList
         {
             // This reads cbOrderingKeysTypeOfCasing, which throws while RotorType is Rotor.
-            get => this._lookup.GetCassetteDriveList(this.cbOrderingKeysTypeOfRotor, this.cbOrderingKeysTypeOfCasing, this.Diameter).ToListItemModelList();
+            get => this._lookup.GetCassetteDriveList(this.cbOrderingKeysTypeOfRotor, (CassetteCasingType)this.cbOrderingKeysTypeOfCasing, this.Diameter).ToListItemModelList();
         }
 
         public List<ListItemModel> OrderingKeysCassetteInspectionSideList
@@ -1176,7 +1176,7 @@ namespace ObveZo.Model
 
         public List<ListItemModel> OrderingKeysCassetteDeliveryVersionList
         {
-            get => this._lookup.GetCassetteDeliveryVersionList(this.Diameter, this.cbOrderingKeysSectorized).ToListItemModelList();
+            get => this._lookup.GetCassetteDeliveryVersionList(this.Diameter, (CassetteSectorizedType)this.cbOrderingKeysSectorized).ToListItemModelList();
         }
 
         /// <summary>
@@ -1218,7 +1218,7 @@ namespace ObveZo.Model
                         // The rule's Convert string must name a DataType member, or Enum.Parse
                         // throws and the input is reported invalid. A displayUnit of "si" maps to
                         // UnitType.Input; anything else maps to Output.
-                        input = this._convertService.FromUnitToSI<string>((DataType)Enum.Parse(typeof(DataType), validationRule.Convert), input, displayUnit == "si" ? UnitType.Input : UnitType.Output);
+                        input = this._convertService.FromUnitToSI<string>((DataType)Enum.Parse(typeof(DataType), validationRule.Convert), input, displayUnit == "si" ? UnitType.SI : UnitType.Imperial);
                         if (input == "")
                             input = "0,00";
                         input = Math.Round(decimal.Parse(input), 0).ToString();
@@ -1292,26 +1292,26 @@ namespace ObveZo.Model
         /// </summary>
         public double txtCalcStandardAirVolumeSupplyOut
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Amount, this._input.StandardAirVolumeSupplyOut, this._input.DisplayUnit);
-            set => this._input.StandardAirVolumeSupplyOut = this._convertService.FromUnitToSI<double>(DataType.Amount, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AirFlow, this._input.StandardAirVolumeSupplyOut, this._input.DisplayUnit);
+            set => this._input.StandardAirVolumeSupplyOut = this._convertService.FromUnitToSI<double>(DataType.AirFlow, value, this._input.DisplayUnit);
         }
 
         public double txtCalcStandardAirVolumeExhaustIn
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Amount, this._input.StandardAirVolumeExhaustIn, this._input.DisplayUnit);
-            set => this._input.StandardAirVolumeExhaustIn = this._convertService.FromUnitToSI<double>(DataType.Amount, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AirFlow, this._input.StandardAirVolumeExhaustIn, this._input.DisplayUnit);
+            set => this._input.StandardAirVolumeExhaustIn = this._convertService.FromUnitToSI<double>(DataType.AirFlow, value, this._input.DisplayUnit);
         }
 
         public double txtCalcStandardAirMassSupplyOut
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Mass, this._input.StandardAirMassSupplyOut, this._input.DisplayUnit);
-            set => this._input.StandardAirMassSupplyOut = this._convertService.FromUnitToSI<double>(DataType.Mass, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.MassFlow, this._input.StandardAirMassSupplyOut, this._input.DisplayUnit);
+            set => this._input.StandardAirMassSupplyOut = this._convertService.FromUnitToSI<double>(DataType.MassFlow, value, this._input.DisplayUnit);
         }
 
         public double txtCalcStandardAirMassExhaustIn
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Mass, this._input.StandardAirMassExhaustIn, this._input.DisplayUnit);
-            set => this._input.StandardAirMassExhaustIn = this._convertService.FromUnitToSI<double>(DataType.Mass, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.MassFlow, this._input.StandardAirMassExhaustIn, this._input.DisplayUnit);
+            set => this._input.StandardAirMassExhaustIn = this._convertService.FromUnitToSI<double>(DataType.MassFlow, value, this._input.DisplayUnit);
         }
 
         public bool rbCalcStandardAirVolumeFlowRate
@@ -1334,8 +1334,8 @@ namespace ObveZo.Model
 
         public double txtCalcAltitude
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Distance, this._input.Altitude, this._input.DisplayUnit);
-            set => this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Distance, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Altitude, this._input.Altitude, this._input.DisplayUnit);
+            set => this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Altitude, value, this._input.DisplayUnit);
         }
 
         public double txtCalcAtmosphericPressure
@@ -1378,14 +1378,14 @@ namespace ObveZo.Model
 
         public double txtCalcSupplyAirInHumidityWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcSupplyAirInAbsoluteHumidityWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AbsolutHumidity, this._input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.AbsolutHumidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcSupplyAirInWetBulbWinter
@@ -1396,8 +1396,8 @@ namespace ObveZo.Model
 
         public double txtCalcSupplyAirInEnthalpyWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.ThermalDiffusivity, this._input.AirStatesWinter.SupplyAirIn.Enthalpy, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.SupplyAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.ThermalDiffusivity, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Enthalpy, this._input.AirStatesWinter.SupplyAirIn.Enthalpy, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.SupplyAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.Enthalpy, value, this._input.DisplayUnit);
         }
 
         public double txtCalcSupplyAirInTemperatureSummer
@@ -1408,14 +1408,14 @@ namespace ObveZo.Model
 
         public double txtCalcSupplyAirInHumiditySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.SupplyAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcSupplyAirInAbsoluteHumiditySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AbsolutHumidity, this._input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.AbsolutHumidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcSupplyAirInWetBulbSummer
@@ -1426,8 +1426,8 @@ namespace ObveZo.Model
 
         public double txtCalcSupplyAirInEnthalpySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.ThermalDiffusivity, this._input.AirStatesSummer.SupplyAirIn.Enthalpy, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.SupplyAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.ThermalDiffusivity, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Enthalpy, this._input.AirStatesSummer.SupplyAirIn.Enthalpy, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.SupplyAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.Enthalpy, value, this._input.DisplayUnit);
         }
 
         public double txtCalcExhaustAirInTemperatureWinter
@@ -1438,14 +1438,14 @@ namespace ObveZo.Model
 
         public double txtCalcExhaustAirInRelativeHumidityWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcExhaustAirInAbsoluteHumidityWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AbsolutHumidity, this._input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.AbsolutHumidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcExhaustAirInWetBulbWinter
@@ -1456,8 +1456,8 @@ namespace ObveZo.Model
 
         public double txtCalcExhaustAirInEnthalpyWinter
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.ThermalDiffusivity, this._input.AirStatesWinter.ExhaustAirIn.Enthalpy, this._input.DisplayUnit);
-            set => this._input.AirStatesWinter.ExhaustAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.ThermalDiffusivity, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Enthalpy, this._input.AirStatesWinter.ExhaustAirIn.Enthalpy, this._input.DisplayUnit);
+            set => this._input.AirStatesWinter.ExhaustAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.Enthalpy, value, this._input.DisplayUnit);
         }
 
         public double txtCalcExhaustAirInTemperatureSummer
@@ -1468,14 +1468,14 @@ namespace ObveZo.Model
 
         public double txtCalcExhaustAirInRelativeHumiditySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Humidity, this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.ExhaustAirIn.RelativeHumidity = this._convertService.FromUnitToSI<double>(DataType.Humidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcExhaustAirInAbsoluteHumiditySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.RelativePressure, this._input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.RelativePressure, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.AbsolutHumidity, this._input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity = this._convertService.FromUnitToSI<double>(DataType.AbsolutHumidity, value, this._input.DisplayUnit);
         }
 
         public double txtCalcExhaustAirInWetBulbSummer
@@ -1486,8 +1486,8 @@ namespace ObveZo.Model
 
         public double txtCalcExhaustAirInEnthalpySummer
         {
-            get => this._convertService.FromSIToCorrectUnit<double>(DataType.ThermalDiffusivity, this._input.AirStatesSummer.ExhaustAirIn.Enthalpy, this._input.DisplayUnit);
-            set => this._input.AirStatesSummer.ExhaustAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.ThermalDiffusivity, value, this._input.DisplayUnit);
+            get => this._convertService.FromSIToCorrectUnit<double>(DataType.Enthalpy, this._input.AirStatesSummer.ExhaustAirIn.Enthalpy, this._input.DisplayUnit);
+            set => this._input.AirStatesSummer.ExhaustAirIn.Enthalpy = this._convertService.FromUnitToSI<double>(DataType.Enthalpy, value, this._input.DisplayUnit);
         }
 
         public AirStates AirStatesWinter

@@ -998,7 +998,7 @@ namespace PelleTix
             // a stored value.
             var displayUnit = ObveZo.Properties.Settings.Default.GetType().GetProperty("DisplayUnit") != null
              ? (UnitType)ObveZo.Properties.Settings.Default["DisplayUnit"]
-             : UnitType.Metric;
+             : UnitType.SI;
             var customerID = (string)ObveZo.Properties.Settings.Default["CustomerID"];
             
             VelratiaContext.SetSerialNumber(serialNumber);
@@ -1015,7 +1015,7 @@ namespace PelleTix
             VelratiaContext.SetCustomerProductRange((ProductRange)CustomerNumberService.GetCustomerProductRangeNo(customerID));
             // Customers whose range is A or EE calculate in range A. Every other range calculates
             // in EI.
-            VelratiaContext.SetCurrentCalculationProductRange((((ProductRange)CustomerNumberService.GetCustomerProductRangeNo(customerID)).In(ProductRange.A, ProductRange.EE)) ? ProductRange.A : ProductRange.EI);
+            VelratiaContext.SetCurrentCalculationProductRange((((ProductRange)CustomerNumberService.GetCustomerProductRangeNo(customerID)).In(ProductRange.Eurovent, ProductRange.Eurovent_AHRI)) ? ProductRange.Eurovent : ProductRange.AHRI);
 
             var defaultValues = new DefaultValues
             {

@@ -228,5 +228,19 @@ namespace ObveZo.Properties
             get { return ((global::SelectVelratia.Domain.Enums.RotorDesignType)(this["RotorDesignType"])); }
             set { this["RotorDesignType"] = value; }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:5059/api/VendorAPI/")]
+        public string EditApiUrl
+        {
+            get { return ((string)(this["EditApiUrl"])); }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:5059/ip")]
+        public string IpServiceUrl
+        {
+            get { return ((string)(this["IpServiceUrl"])); }
+        }
     }
 }
