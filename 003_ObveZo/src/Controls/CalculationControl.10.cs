@@ -218,9 +218,6 @@ namespace ObveZo.Controls
             // These lines repeat earlier assignments with the same keys, so the result does not
             // depend on which of the two runs.
             lblCalcOacf250PaWithPurge.Text = TranslationService.GetPhrase("with_purge");
-            // The "with_purge" phrase is written into the Text of this control as a caption, the
-            // same as for the labels around it.
-            txtCalcAdditionalEatr250With.Text = TranslationService.GetPhrase("with_purge");
             lblCoeffWith.Text = TranslationService.GetPhrase("with_purge");
             lblCalcOacfm250PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");
             lblCalcOacf500PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");

@@ -142,7 +142,6 @@ namespace ObveZo.Controls
                 this.lblCalcLeakageFaceVelocityStandard.Text = TranslationService.GetPhrase("face_velocity_balanced_standard");
                 this.lblCalcLeakageFaceVelocityMPerSecond.Text = TranslationService.GetPhrase("m_sec");
                 this.lblCalcOacf250PaWithPurge.Text = TranslationService.GetPhrase("with_purge");
-                this.txtCalcAdditionalEatr250With.Text = TranslationService.GetPhrase("with_purge");
                 this.lblCoeffWith.Text = TranslationService.GetPhrase("with_purge");
                 this.lblCalcOacfm250PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");
                 this.lblCalcOacf500PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");
@@ -278,7 +277,6 @@ namespace ObveZo.Controls
                 this.gbOacfEatr.Text = TranslationService.GetPhrase("leakage_data_result");
                 this.gbOacfEatrOpt.Text = TranslationService.GetPhrase("leakage_data_result");
                 this.lblCalcOacf250PaWithPurge.Text = TranslationService.GetPhrase("with_purge");
-                this.txtCalcAdditionalEatr250With.Text = TranslationService.GetPhrase("with_purge");
                 this.lblCoeffWith.Text = TranslationService.GetPhrase("with_purge");
                 this.lblCalcOacfm250PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");
                 this.lblCalcOacf500PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");

@@ -259,7 +259,7 @@ namespace ObveZo.Controls
             }
 
             // Raised on every click, whether or not any value changed.
-            ControlChangedValueEvent(sender, e);
+            ControlChangedValueEvent(gridControl, e);
         }
 
         private class ValidationItem

@@ -71,11 +71,6 @@ namespace ObveZo.Controls
             _controlsToValidateInput.Add(new ValidationItem { control = cbInputRotorDesign });
             _controlsToValidateInput.Add(new ValidationItem { control = cbInputFoilSpacing });
 
-            // Validate direct select controls (input)
-            _controlsToValidateInput.Add(new ValidationItem { control = cbInputDiameter });
-            _controlsToValidateInput.Add(new ValidationItem { control = cbInputWidth });
-            _controlsToValidateInput.Add(new ValidationItem { control = cbInputHeight });
-
             // Add error trigger for all controls.
             _controlsToValidateInput.ForEach(x => x.control.LostFocus += ValidateControlInput);
         }

@@ -318,11 +318,10 @@ namespace ObveZo.Controls
         private void PopulateWinterAirStates()
         {
             CalculationResult pressureDrop = _viewModel.DomainModel.Results.PressureDrop;
-            // The AHRI supply-outlet panel is shown only when the calculation range is
-            // AhriStandard2012 and the customer range is not VentilationDevices. Otherwise the EV
-            // panel is shown. Exactly one of the two is ever visible.
-            if (_viewModel.DomainModel.Input.CalculationProductRange == ProductRange.AHRI &&
-                !VelratiaContext.GetCustomerProductRange().In(ProductRange.Eurovent_AHRI))
+            // The AHRI supply-outlet panel is shown for an AHRI customer, whose boxes the switch
+            // below fills (as in summer). Otherwise the EV panel is shown. Exactly one of the two
+            // is ever visible.
+            if (VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI)
             {
                 panelCalcSupplyAirOutAHRI.Visible = true;
                 panelCalcSupplyAirOutEV.Visible = false;
@@ -534,7 +533,7 @@ namespace ObveZo.Controls
                 txtCalcExhaustAirInEnthalpySummer,
                 txtCalcExhaustAirInFaceVelocitySummer,
                 txtCalcExhaustAirInFaceVelocitySummerStd,
-                txtCalcLeakageFaceVelocityMPerSecond,
+                txtCalcExhaustAirInFaceVelocitySummerStd,
                 _viewModel.AirStatesSummer.ExhaustAirIn);
 
             // This follows the same range rule as winter. Only these three ranges write the

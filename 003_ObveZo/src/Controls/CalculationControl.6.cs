@@ -134,16 +134,16 @@ namespace ObveZo.Controls
 
             // The "actual" drops come from the season result. The plain drops below come from the
             // shared PressureDrop result.
-            txtCalcActualPressureDropSupplyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Pressure,
+            txtCalcActualPressureDropSupplyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.PressureDrop,
                     resultsWinter.SupplyAirSidePressureDrop, _viewModel.DisplayUnit)
                 .ToString(DecForUnit("0", TwoDecimals));
-            txtCalcActualPressureDropExhaustWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Pressure,
+            txtCalcActualPressureDropExhaustWinter.Text = _convertService.FromSIToCorrectUnit(DataType.PressureDrop,
                     resultsWinter.ExhaustAirSidePressureDrop, _viewModel.DisplayUnit)
                 .ToString(DecForUnit("0", TwoDecimals));
-            txtCalcPressureDropSupplyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Pressure,
+            txtCalcPressureDropSupplyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.PressureDrop,
                     resultsWinterPressureDrop.SupplyAirSidePressureDrop, _viewModel.DisplayUnit)
                 .ToString(DecForUnit("0", TwoDecimals));
-            txtCalcPressureDropExhaustWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Pressure,
+            txtCalcPressureDropExhaustWinter.Text = _convertService.FromSIToCorrectUnit(DataType.PressureDrop,
                     resultsWinterPressureDrop.ExhaustAirSidePressureDrop, _viewModel.DisplayUnit)
                 .ToString(DecForUnit("0", TwoDecimals));
             // Frost risk is shown as the translated "yes" or "no" phrase, never as a raw boolean.
@@ -193,7 +193,7 @@ namespace ObveZo.Controls
                     calcTempEfficiencySummer, _viewModel.DisplayUnit).ToString(OneDecimal);
                 txtCalcHumEfficiencySummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcHumEfficiencySummer, _viewModel.DisplayUnit).ToString(OneDecimal);
-                txtCalcErpTempEffStdConditionWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
+                txtCalcErpTempEffStdConditionSummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     resultsSummer.TemperatureEffeciencyEn308, _viewModel.DisplayUnit).ToString(OneDecimal);
 
                 gbOacfEatrOpt.Visible = false;

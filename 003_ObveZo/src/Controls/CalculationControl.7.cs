@@ -335,8 +335,8 @@ namespace ObveZo.Controls
 
             if (chbInputSummer.Checked)
             {
-                t2 = TextValueHelper.GetValue(txtCalcExhaustAirOutTemperatureSummer.Text);
-                x2 = TextValueHelper.GetValue(txtCalcExhaustAirOutAbsoluteHumiditySummer.Text);
+                t2 = TextValueHelper.GetValue(txtCalcExhaustAirInTemperatureSummer.Text);
+                x2 = TextValueHelper.GetValue(txtCalcExhaustAirInAbsoluteHumiditySummer.Text);
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {

@@ -327,7 +327,7 @@ namespace ObveZo.Controls
             txtInputRotationalSpeed.LostFocus += ControlChangedValueEvent;
 
             txtInputAltitude.LostFocus += ControlChangedValueEvent;
-            txtInputPressDiff.LostFocus += this._viewModel.UpdateModelValue;
+            txtInputPressDiff.LostFocus += ControlChangedValueEvent;
 
             cbInputDiameter.SelectedIndexChanged += ControlChangedValueEvent;
             cbInputWidth.SelectedIndexChanged += ControlChangedValueEvent;
@@ -360,10 +360,11 @@ namespace ObveZo.Controls
             // To the rotor sizes
             if(sender== cbInputDiameter)
             {
-                // In Metric units SelectedValue must look like "40 (100 cm)", and the number after
-                // '(' is taken, giving 100 here. In other units the whole value must be a plain
-                // integer. Nothing here catches a value of another shape.
-                int diameter = VelratiaContext.GetCurrentDisplayUnit() == UnitType.SI ? int.Parse(cbInputDiameter.SelectedValue.ToString().Split('(')[1].Split()[0]) : int.Parse(cbInputDiameter.SelectedValue.ToString());
+                // Nothing to read while the list is empty (no rotor suits the flow, or the engine refused).
+                if (cbInputDiameter.SelectedValue == null) return;
+                // In imperial units SelectedValue looks like "40 (100 cm)", and the number after
+                // '(' is taken, giving 100 here. In SI the whole value is a plain integer (cm).
+                int diameter = VelratiaContext.GetCurrentDisplayUnit() == UnitType.Imperial ? int.Parse(cbInputDiameter.SelectedValue.ToString().Split('(')[1].Split()[0]) : int.Parse(cbInputDiameter.SelectedValue.ToString());
 
                 // 250 feels like a reasonable default for this parameter
                 if (diameter>250)
@@ -431,8 +432,8 @@ namespace ObveZo.Controls
                 {
                     // Only a plain integer parses here. Text in the combined "40 (100 cm)" form
                     // fails TryParse and leaves the model value unchanged, but the change event
-                    // still fires.
-                    if (Int32.TryParse(((ComboBox)sender).Text, out value))
+                    // still fires. An empty list (no range to clamp to) is skipped the same way.
+                    if (((ComboBox)sender).Items.Count > 0 && Int32.TryParse(((ComboBox)sender).Text, out value))
                     {
                         // The limits come from the first and last entries, so each list must be
                         // non-empty and in ascending order. The part before '(' is used. For
@@ -456,7 +457,7 @@ namespace ObveZo.Controls
                 }
                 else if (sender == cbInputWidth)
                 {
-                    if (Int32.TryParse(((ComboBox)sender).Text, out value))
+                    if (((ComboBox)sender).Items.Count > 0 && Int32.TryParse(((ComboBox)sender).Text, out value))
                     {
                         min = int.Parse(_viewModel.cbInputWidthList.First().Split('(')[0]);
                         max = int.Parse(_viewModel.cbInputWidthList.Last().Split('(')[0]);
@@ -473,7 +474,7 @@ namespace ObveZo.Controls
                 }
                 else if (sender == cbInputHeight)
                 {
-                    if (Int32.TryParse(((ComboBox)sender).Text, out value))
+                    if (((ComboBox)sender).Items.Count > 0 && Int32.TryParse(((ComboBox)sender).Text, out value))
                     {
                         min = int.Parse(_viewModel.cbInputHeightList.First().Split('(')[0]);
                         max = int.Parse(_viewModel.cbInputHeightList.Last().Split('(')[0]);
@@ -490,7 +491,7 @@ namespace ObveZo.Controls
                 }
                 else if (sender == cbOrderingKeysWidth)
                 {
-                    if (Int32.TryParse(((ComboBox)sender).Text, out value))
+                    if (((ComboBox)sender).Items.Count > 0 && Int32.TryParse(((ComboBox)sender).Text, out value))
                     {
                         min = int.Parse(_viewModel.cbOrderingKeysWidthList.First().Split('(')[0]);
                         max = int.Parse(_viewModel.cbOrderingKeysWidthList.Last().Split('(')[0]);
@@ -507,7 +508,7 @@ namespace ObveZo.Controls
                 }
                 else if (sender == cbOrderingKeysHeight)
                 {
-                    if (Int32.TryParse(((ComboBox)sender).Text, out value))
+                    if (((ComboBox)sender).Items.Count > 0 && Int32.TryParse(((ComboBox)sender).Text, out value))
                     {
                         min = int.Parse(_viewModel.cbOrderingKeysHeightList.First().Split('(')[0]);
                         max = int.Parse(_viewModel.cbOrderingKeysHeightList.Last().Split('(')[0]);

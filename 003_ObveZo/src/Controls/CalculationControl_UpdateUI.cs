@@ -143,7 +143,8 @@ namespace ObveZo.Controls
             lblOrderingKeysCasingSummaryCode.Text = string.Empty;
             lblOrderingKeysDriveCode.Text = string.Empty;
             lblOrderingKeysDriveSummaryCode.Text= string.Empty;
-          
+            // No result before the first successful calculation (the engine refused it): the codes stay empty.
+            if (rotorResult == null) return;
 
             if (rotorResult.ResultType == VelratiaResultType.CalculationOk)
             {
@@ -187,7 +188,7 @@ namespace ObveZo.Controls
             lblOrderingKeysCasingSummaryCode.Text = string.Empty;
             lblOrderingKeysDriveCode.Text = string.Empty;
             lblOrderingKeysDriveSummaryCode.Text = string.Empty;
-          
+            if (rotorResult == null) return;
 
             // A null case result skips codes, price and weight, leaving all code labels empty.
             if (rotorResult.ResultType == VelratiaResultType.CalculationOk &&
@@ -233,9 +234,8 @@ namespace ObveZo.Controls
             lblOrderingKeysCasingSummaryCode.Text = string.Empty;
             lblOrderingKeysDriveCode.Text = string.Empty;
             lblOrderingKeysDriveSummaryCode.Text = string.Empty;
-          
-
-            // The cassette result is read without a null check, so callers must pass one.
+            // Missing until a PURR calculation succeeded (the results kept may be of another type).
+            if (rotorResult == null || cassetteResult == null) return;
             if (rotorResult.ResultType == VelratiaResultType.CalculationOk && cassetteResult.ResultType == VelratiaResultType.CalculationOk)
             {
                 PopulatePriceAndWeight(rotorResult.Price + cassetteResult.Price, rotorResult.Weight + cassetteResult.Weight, rotorResult.PriceResult);
@@ -408,11 +408,11 @@ namespace ObveZo.Controls
                 lblCalcPressDiffRange.Visible = true;
                 gbOacfEatrOpt.Visible = true;
 
-                // Results are held in SI and converted to the current display unit, then shown
-                // with two decimals.
-                txtOacfWith.Text = _convertService.FromSIToCorrectUnit(DataType.Pressure, calcResult.OacfWith,
+                // OACF is a ratio and EATR a percentage: the same in every unit, shown with two
+                // decimals.
+                txtOacfWith.Text = _convertService.FromSIToCorrectUnit(DataType.Other, calcResult.OacfWith,
                     _viewModel.DisplayUnit).ToString(TwoDecimals);
-                txtEatrWith.Text = _convertService.FromSIToCorrectUnit(DataType.Pressure, calcResult.EatrWith,
+                txtEatrWith.Text = _convertService.FromSIToCorrectUnit(DataType.Other, calcResult.EatrWith,
                     _viewModel.DisplayUnit).ToString(TwoDecimals);
 
                 gbOacfEatr.Visible = false;
@@ -428,25 +428,25 @@ namespace ObveZo.Controls
 
 
                 txtCalcAdditionalEatr250With.Text = _convertService
-                    .FromSIToCorrectUnit(DataType.Pressure, calcResult.Eatr250PaWith, _viewModel.DisplayUnit)
+                    .FromSIToCorrectUnit(DataType.Other, calcResult.Eatr250PaWith, _viewModel.DisplayUnit)
                     .ToString(TwoDecimals);
                 txtCalcAdditionalEatr250Without.Text = _convertService
-                    .FromSIToCorrectUnit(DataType.Pressure, calcResult.Eatr250PaWithout, _viewModel.DisplayUnit)
+                    .FromSIToCorrectUnit(DataType.Other, calcResult.Eatr250PaWithout, _viewModel.DisplayUnit)
                     .ToString(TwoDecimals);
                 txtCalcAdditionalOacf0PaWithout.Text = _convertService
-                    .FromSIToCorrectUnit(DataType.Pressure, calcResult.Oacf0PaWithout, _viewModel.DisplayUnit)
+                    .FromSIToCorrectUnit(DataType.Other, calcResult.Oacf0PaWithout, _viewModel.DisplayUnit)
                     .ToString(TwoDecimals);
                 txtCalcAdditionalOacf250PaWith.Text = _convertService
-                    .FromSIToCorrectUnit(DataType.Pressure, calcResult.Oacf250PaWith,
+                    .FromSIToCorrectUnit(DataType.Other, calcResult.Oacf250PaWith,
                         _viewModel.DisplayUnit).ToString(TwoDecimals);
                 txtCalcAdditionalOacf250PaWithout.Text = _convertService
-                    .FromSIToCorrectUnit(DataType.Pressure,
+                    .FromSIToCorrectUnit(DataType.Other,
                         calcResult.Oacf250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
                 txtCalcAdditionalOacf500PaWithout.Text = _convertService
-                    .FromSIToCorrectUnit(DataType.Pressure, calcResult.Oacf500PaWithout,
+                    .FromSIToCorrectUnit(DataType.Other, calcResult.Oacf500PaWithout,
                         _viewModel.DisplayUnit).ToString(TwoDecimals);
                 txtCalcAdditionalOacfm250PaWithout.Text = _convertService
-                    .FromSIToCorrectUnit(DataType.Pressure,
+                    .FromSIToCorrectUnit(DataType.Other,
                         calcResult.Oacfm250PaWithout, _viewModel.DisplayUnit).ToString(TwoDecimals);
                 gbOacfEatrOpt.Visible = false;
             }

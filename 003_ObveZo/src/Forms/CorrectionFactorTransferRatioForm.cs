@@ -32,6 +32,9 @@ namespace ObveZo.Forms
         /// </summary>
         public void SetValues(LeakageData input, UnitType unitType)
         {
+            // FormMain passes null when the selected page holds no calculation (settings or net
+            // price list selected while the button is on): the fields stay empty.
+            input = input ?? new LeakageData();
             // The Ecobox range gets a reduced view: the OACF rows are hidden and the two EATR rows
             // are reused, the first for EATR with purge and the second for OACF with purge.
             if (VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI)

@@ -36,7 +36,9 @@ namespace SelectVelratia.Domain.Lookup
         /// </summary>
         internal static readonly List<Tuple<string, ValidationRule, ValidationRule>> Rules = new List<Tuple<string, ValidationRule, ValidationRule>>
         {
-            Rule("^txt(Input|Calc)" + Flow + "-perSecond$", PositiveDecimal(3), PositiveDecimal(6)),
+            // m3/s shows three decimals, and ViewModel.ValidateControls reads "1,500" (1.5 under
+            // sv-SE) as en-US grouping and passes "1500", so the SI rule takes six digits too.
+            Rule("^txt(Input|Calc)" + Flow + "-perSecond$", PositiveDecimal(6), PositiveDecimal(6)),
             Rule("^txt(Input|Calc)" + Flow + "-perHour$", PositiveDecimal(6), PositiveDecimal(6)),
             Rule("^txtConfigStandardAirVolumeFlowRate(Supply|Exhaust)$", PositiveDecimal(6), PositiveDecimal(6)),
             Rule("^txt(Input|Calc|Config)Rot(ational|or)Speed$", IntegerRange(0, 25)),

@@ -22,8 +22,9 @@ namespace SelectVelratia.Domain.Model
 
         public double Enthalpy
         {
-            get => MoistAir().h / 1000.0;
-            set => AbsoluteHumidity = MoistAirServices.Builder().Pabs(Pressure * 1000).t(Temperature).h(value * 1000).Build().x * 1000.0;
+            // The Mollier library's h is in kJ/kg already (its comment says J/kg).
+            get => MoistAir().h;
+            set => AbsoluteHumidity = MoistAirServices.Builder().Pabs(Pressure * 1000).t(Temperature).h(value).Build().x * 1000.0;
         }
 
         public double RelativeHumidity

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using SelectVelratia.Domain.Entities;
 using SelectVelratia.Domain.Enums;
@@ -8,13 +9,15 @@ namespace SelectVelratia.Domain.Services
     /// <summary>
     /// Looks a text key up in the table of the current language, read from VelratiaContext on
     /// every call. A key the language lacks falls back to English, and a key English lacks comes
-    /// back as the key itself. The tables are built once and kept.
+    /// back as the key itself. The tables are built once and kept. Keys match whatever their case:
+    /// result codes are looked up by enum name ("InvalidSerialNumber"), the tables spell them
+    /// "invalidSerialNumber".
     /// </summary>
     public static class TranslationService
     {
-        private static readonly Dictionary<string, string> English = TranslationEnglish.English();
-        private static readonly Dictionary<string, string> German = TranslationGerman.German();
-        private static readonly Dictionary<string, string> Swedish = TranslationSwedish.Swedish();
+        private static readonly Dictionary<string, string> English = new Dictionary<string, string>(TranslationEnglish.English(), StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, string> German = new Dictionary<string, string>(TranslationGerman.German(), StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, string> Swedish = new Dictionary<string, string>(TranslationSwedish.Swedish(), StringComparer.OrdinalIgnoreCase);
 
         public static string GetPhrase(string key)
         {
