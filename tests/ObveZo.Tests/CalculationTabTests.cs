@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Net;
 using System.Reflection;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
@@ -96,20 +94,6 @@ namespace ObveZo.Tests
             return null;
         }
 
-        // The address service the usage metric asks first (the EditApi stand-in's /ip).
-        static IDisposable AddressService()
-        {
-            var http = new HttpListener();
-            http.Prefixes.Add("http://localhost:5059/");
-            try { http.Start(); } catch (HttpListenerException) { return http; }  // the stand-in runs
-            new Thread(() =>
-            {
-                try { for (;;) { var x = http.GetContext(); var b = Encoding.ASCII.GetBytes("127.0.0.1"); x.Response.OutputStream.Write(b, 0, b.Length); x.Response.Close(); } }
-                catch (Exception) { }  // stopped
-            }) { IsBackground = true }.Start();
-            return http;
-        }
-
         // What CalculateRotor works out behind its serial check, from the engine's unchecked parts.
         static VelratiaCalculationResult Engine(CalculationInput i, double t1, double x1, double t3, double x3, double pabs)
         {
@@ -164,8 +148,10 @@ namespace ObveZo.Tests
             Type("txtCalcRotationalSpeed", "15");
             Assert.True(Get<Label>("lblRecalculation").Visible);
             Assert.True(Vm.DomainModel.IsDirty);
-            using (AddressService())
-                Call("buttonCalculate_Click", Get<Button>("buttonCalculate"), EventArgs.Empty);
+            // Calculate sends the usage metric first, which asks the address service.
+            var api = ProjectTests.StartEditApi(System.IO.Path.GetTempPath());
+            try { Call("buttonCalculate_Click", Get<Button>("buttonCalculate"), EventArgs.Empty); }
+            finally { api.Kill(); }
 
             Assert.Equal(15, Vm.Input.RotationalSpeed);
             Assert.False(Vm.DomainModel.IsDirty);

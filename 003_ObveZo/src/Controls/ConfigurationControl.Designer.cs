@@ -99,7 +99,7 @@ namespace ObveZo.Controls
             };
 
             this.txtCustomerID.Text = VelratiaContext.GetCustomerID();
-            this.cbCurrency.SelectedIndex = (int)VelratiaContext.GetCurrency() - 1;
+            this.cbCurrency.SelectedIndex = ((List<ListItemModel>)cbCurrency.DataSource).FindIndex(item => item.Value == (int)VelratiaContext.GetCurrency());
             this.txtDiscount.Text = VelratiaContext.GetDiscount().ToString(System.Globalization.CultureInfo.CurrentCulture);
 
             this.chbSettingsWinter.CheckedChanged -= chbSettingsWinter_CheckedChanged;

@@ -7,7 +7,8 @@ namespace ObveZo.Forms
     /// <summary>
     /// The "Documents" window of the information group. The tree holds no document texts or
     /// files for it (the translation tables have only its caption), so it shows the caption and
-    /// the ribbon button's documents picture, and closes.
+    /// the ribbon button's documents picture, and closes. TermsAndConditionForm is the same window
+    /// with its own title, text and picture.
     /// </summary>
     public class DocumentsForm : Form
     {
@@ -16,18 +17,18 @@ namespace ObveZo.Forms
         private Label lblDocuments;
         private Button btnClose;
 
-        public DocumentsForm()
+        public DocumentsForm() : this("documents", "documents", global::ObveZo.Properties.Resources.documents)
         {
-            InitializeComponent();
-            // Runs after InitializeComponent so the controls exist and the translated captions
-            // replace the designer defaults.
-            PopulateTranslation();
         }
 
-        private void PopulateTranslation()
+        protected DocumentsForm(string titleKey, string textKey, Image picture)
         {
-            Text = SelectVelratia.Domain.Services.TranslationService.GetPhrase("documents");
-            lblDocuments.Text = SelectVelratia.Domain.Services.TranslationService.GetPhrase("documents");
+            InitializeComponent();
+            pbDocuments.Image = picture;
+            // Runs after InitializeComponent so the controls exist and the translated captions
+            // replace the designer defaults.
+            Text = SelectVelratia.Domain.Services.TranslationService.GetPhrase(titleKey);
+            lblDocuments.Text = SelectVelratia.Domain.Services.TranslationService.GetPhrase(textKey);
             btnClose.Text = SelectVelratia.Domain.Services.TranslationService.GetPhrase("close");
         }
 
@@ -55,7 +56,6 @@ namespace ObveZo.Forms
             // 
             // pbDocuments
             // 
-            pbDocuments.Image = global::ObveZo.Properties.Resources.documents;
             pbDocuments.Location = new Point(10, 10);
             pbDocuments.Margin = new Padding(0);
             pbDocuments.Name = "pbDocuments";
@@ -70,6 +70,7 @@ namespace ObveZo.Forms
             lblDocuments.Font = new Font("Tahoma", 9F, FontStyle.Bold);
             lblDocuments.Location = new Point(84, 33);
             lblDocuments.Margin = new Padding(2, 0, 2, 0);
+            lblDocuments.MaximumSize = new Size(220, 0);
             lblDocuments.Name = "lblDocuments";
             lblDocuments.Size = new Size(70, 14);
             lblDocuments.TabIndex = 82;
@@ -82,7 +83,7 @@ namespace ObveZo.Forms
             btnClose.FlatStyle = FlatStyle.Flat;
             btnClose.Font = new Font("Tahoma", 9F);
             btnClose.ForeColor = Color.White;
-            btnClose.Location = new Point(126, 84);
+            btnClose.Location = new Point(226, 84);
             btnClose.Margin = new Padding(2);
             btnClose.Name = "btnClose";
             btnClose.Size = new Size(80, 26);
@@ -97,7 +98,7 @@ namespace ObveZo.Forms
             CancelButton = btnClose;
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(216, 122);
+            ClientSize = new Size(316, 122);
 
             Controls.Add(btnClose);
             Controls.Add(lblDocuments);

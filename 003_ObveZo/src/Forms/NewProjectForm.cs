@@ -14,9 +14,9 @@ namespace ObveZo.Forms
         private Button btnCancel;
         private Label lblCustomer;
         private Label lblProjectName;
-        private TextBox txtCustomer;
-        private TextBox txtProjectName;
-        private Button btnCreate;
+        protected TextBox txtCustomer;
+        protected TextBox txtProjectName;
+        protected Button btnCreate;
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
 
         /// <summary>

@@ -196,11 +196,12 @@ namespace ObveZo.Forms
 
         /// <summary>
         /// White, not transparent: PDFHelper saves its Bitmaps as JPEG, which has no alpha.
-        /// 16 x 16 like Resources/blank.png.
+        /// 64 x 8, a logo's strip shape: PDFHelper scales the footer logos to 6.5 cm wide, and a
+        /// square placeholder would grow the footer over the sheet.
         /// </summary>
         private static Bitmap BlankBitmap()
         {
-            Bitmap bitmap = new Bitmap(16, 16);
+            Bitmap bitmap = new Bitmap(64, 8);
             using (Graphics graphics = Graphics.FromImage(bitmap))
             {
                 graphics.Clear(System.Drawing.Color.White);

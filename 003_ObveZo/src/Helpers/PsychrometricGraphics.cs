@@ -55,24 +55,24 @@ namespace ObveZo.Helpers
                     if (VelratiaContext.GetCurrentUnit() == UnitType.SI)
                     {
                         supplyInTemp = m_Input.AirStatesWinter.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity;
-                        // 101.325 kPa is standard sea-level pressure. The stored humidity is
+                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.RelativeHumidity;
+                        // 101.325 kPa is standard sea-level pressure. The relative humidity (%) is
                         // divided by 100 first, so 50 is passed as 0.5.
                         supplyInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(supplyInTemp, supplyInHum / 100, 101.325);
 
                         exhaustInTemp = m_Input.AirStatesWinter.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(exhaustInTemp, exhaustInHum / 100, 101.325);
                     }
                     else
                     {
                         supplyInTemp = m_Input.AirStatesWinter.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity;
+                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.RelativeHumidity;
                         // 14.69594877551 psia is the same standard pressure in IP units.
                         supplyInHumEngUnit = m_ModuleEleven.PRHtoGRL(supplyInTemp, supplyInHum / 100, 14.69594877551);
 
                         exhaustInTemp = m_Input.AirStatesWinter.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.PRHtoGRL(exhaustInTemp, exhaustInHum / 100, 14.69594877551);
 
                         // These conversions must follow the humidity calls above, which need the
@@ -117,22 +117,22 @@ namespace ObveZo.Helpers
                     if (VelratiaContext.GetCurrentUnit() == UnitType.SI)
                     {
                         supplyInTemp = m_Input.AirStatesSummer.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity;
+                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.RelativeHumidity;
                         // Same steps as the winter block, using the summer air states.
                         supplyInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(supplyInTemp, supplyInHum / 100, 101.325);
 
                         exhaustInTemp = m_Input.AirStatesSummer.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(exhaustInTemp, exhaustInHum / 100, 101.325);
                     }
                     else
                     {
                         supplyInTemp = m_Input.AirStatesSummer.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity;
+                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.RelativeHumidity;
                         supplyInHumEngUnit = m_ModuleEleven.PRHtoGRL(supplyInTemp, supplyInHum / 100, 14.69594877551);
 
                         exhaustInTemp = m_Input.AirStatesSummer.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.PRHtoGRL(exhaustInTemp, exhaustInHum / 100, 14.69594877551);
 
                         supplyInTemp = Domain.Helpers.UnitConvertHelper.FahrenheitToCelsius(supplyInTemp);
@@ -191,23 +191,23 @@ namespace ObveZo.Helpers
                     if (VelratiaContext.GetCurrentUnit() == UnitType.SI)
                     {
                         supplyInTemp = m_Input.AirStatesWinter.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity;
+                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.RelativeHumidity;
                         // Humidity is computed exactly as for the Carrier chart. Only the pixel
                         // mapping differs.
                         supplyInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(supplyInTemp, supplyInHum / 100, 101.325);
 
                         exhaustInTemp = m_Input.AirStatesWinter.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(exhaustInTemp, exhaustInHum / 100, 101.325);
                     }
                     else
                     {
                         supplyInTemp = m_Input.AirStatesWinter.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.AbsoluteHumidity;
+                        supplyInHum = m_Input.AirStatesWinter.SupplyAirIn.RelativeHumidity;
                         supplyInHumEngUnit = m_ModuleEleven.PRHtoGRL(supplyInTemp, supplyInHum / 100, 14.69594877551);
 
                         exhaustInTemp = m_Input.AirStatesWinter.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesWinter.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.PRHtoGRL(exhaustInTemp, exhaustInHum / 100, 14.69594877551);
 
                         // Must stay after the humidity calls, which take the Fahrenheit
@@ -249,21 +249,21 @@ namespace ObveZo.Helpers
                     if (VelratiaContext.GetCurrentUnit() == UnitType.SI)
                     {
                         supplyInTemp = m_Input.AirStatesSummer.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity;
+                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.RelativeHumidity;
                         supplyInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(supplyInTemp, supplyInHum / 100, 101.325);
 
                         exhaustInTemp = m_Input.AirStatesSummer.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.SI_PRHtoGramsL(exhaustInTemp, exhaustInHum / 100, 101.325);
                     }
                     else
                     {
                         supplyInTemp = m_Input.AirStatesSummer.SupplyAirIn.Temperature;
-                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.AbsoluteHumidity;
+                        supplyInHum = m_Input.AirStatesSummer.SupplyAirIn.RelativeHumidity;
                         supplyInHumEngUnit = m_ModuleEleven.PRHtoGRL(supplyInTemp, supplyInHum / 100, 14.69594877551);
 
                         exhaustInTemp = m_Input.AirStatesSummer.ExhaustAirIn.Temperature;
-                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.AbsoluteHumidity;
+                        exhaustInHum = m_Input.AirStatesSummer.ExhaustAirIn.RelativeHumidity;
                         exhaustInHumEngUnit = m_ModuleEleven.PRHtoGRL(exhaustInTemp, exhaustInHum / 100, 14.69594877551);
 
                         // Conversion order matters here as in the winter block.

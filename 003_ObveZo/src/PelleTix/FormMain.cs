@@ -750,6 +750,13 @@ namespace PelleTix
 
             if (DialogResult.OK == openFileDialog.ShowDialog())
             {
+                string strFilePath = openFileDialog.FileName;
+
+                // The comparison is exact and case-sensitive: ".FWP" is rejected. It comes before
+                // anything is cleared, so a refused file leaves the open project as it was.
+                if (System.IO.Path.GetExtension(strFilePath) != ".fwp")
+                    return;
+
                 int count = GetCalculationTabsCount();
                 bool isDirty = AnyTabIsDirty();
 
@@ -765,17 +772,10 @@ namespace PelleTix
                     }
 
                     // This clears every page, including settings and net price list pages, and
-                    // restarts default naming at 1. It happens before the extension check below,
-                    // so a file with the wrong extension leaves an empty tab control.
+                    // restarts default naming at 1.
                     xtraTabControl1.TabPages.Clear();
                     TabCount = 0;
                 }
-
-                string strFilePath = openFileDialog.FileName;
-
-                // The comparison is exact and case-sensitive: ".FWP" is rejected.
-                if (System.IO.Path.GetExtension(strFilePath) != ".fwp")
-                    return;
 
                 try { 
                     string readJson = System.IO.File.ReadAllText(strFilePath);
@@ -878,7 +878,7 @@ namespace PelleTix
                     {
                         // The second argument is false here and true in the print handler. It is
                         // the only difference between export and print.
-                        var form = new PDFQuestionForm(calcCtr.GetPDFData(selectedTab.Text), false);
+                        var form = new PDFQuestionForm(calcCtr.GetPDFData(selectedTab.Text.Replace("*", " ").Trim()), false);
 
                         form.ShowDialog();
                     }
@@ -897,7 +897,7 @@ namespace PelleTix
                     CalculationControl calcCtr = ctl as CalculationControl;
                     if (calcCtr != null)
                     {
-                        var form = new PDFQuestionForm(calcCtr.GetPDFData(selectedTab.Text), true);
+                        var form = new PDFQuestionForm(calcCtr.GetPDFData(selectedTab.Text.Replace("*", " ").Trim()), true);
 
                         form.ShowDialog();
                         
@@ -1427,9 +1427,14 @@ namespace PelleTix
         private void bbiVersion_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The file is written to the current working directory, replacing any earlier copy. It
-            // is then opened with the shell's default program for .txt.
+            // is then opened with the shell's default program for .txt. Mono's shell execute
+            // fails on a document even with xdg-open there ("Access denied"), so off Windows the
+            // file goes to xdg-open, the shell's opener, itself.
             System.IO.File.WriteAllText("changelog.txt", ObveZo.Properties.Resources.changelog);
-            System.Diagnostics.Process.Start("changelog.txt");
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdg-open", "changelog.txt") { UseShellExecute = false });
+            else
+                System.Diagnostics.Process.Start("changelog.txt");
         }
 
         /* Custom Status Bar Functions */

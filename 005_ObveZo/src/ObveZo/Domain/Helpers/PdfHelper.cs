@@ -232,8 +232,8 @@ namespace ObveZo.Domain.Helpers
             document.LastSection.Add(outTable);
             document.LastSection.Add(otherTable);
 
-            // PUML rotors get no leakage table.
-            if (_rotorType != RotorRotorType.PUML)
+            // PUML rotors, and a selection without leakage data (no casing type), get no leakage table.
+            if (_rotorType != RotorRotorType.PUML && Data.LeakageData != null)
             {
                 Table leakageTable = new Table();
                 // Only the pure AHRI range uses the AHRI layout. Eurovent_AHRI falls through to
@@ -402,7 +402,7 @@ namespace ObveZo.Domain.Helpers
             row.Cells[3].Format.Font.Bold = true;
             row.Cells[3].MergeRight = 1;
             row.Cells[3].AddParagraph(TranslationService.GetPhrase("terms_and_condition"));
-            row.Cells[5].AddParagraph(topData.TermsAndConditions);
+            row.Cells[5].AddParagraph(GetValueOrEmpty(topData.TermsAndConditions));
 
             // An empty row keeps the model-code rows below at a fixed distance.
             row = topTable.AddRow();

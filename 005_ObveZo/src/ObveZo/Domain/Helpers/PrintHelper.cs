@@ -7,7 +7,7 @@ namespace ObveZo.Domain.Helpers
 {
     /// <summary>
     /// Sends a file to the printer through the shell "print" verb of whatever program is registered
-    /// for its file type.
+    /// for its file type (on Windows), or through lp (elsewhere).
     /// </summary>
     public static class PrintHelper
     {
@@ -20,13 +20,19 @@ namespace ObveZo.Domain.Helpers
                 info.FileName = fileName;
                 info.CreateNoWindow = true;
                 info.WindowStyle = ProcessWindowStyle.Hidden;
+                // Off Windows there is no shell "print" verb: Mono ignores verbs, and its shell
+                // execute fails on a document. The file goes to the host's print command, lp.
+                bool unix = Environment.OSVersion.Platform == PlatformID.Unix;
+                if (unix)
+                    info = new ProcessStartInfo("lp", "\"" + fileName + "\"") { UseShellExecute = false, CreateNoWindow = true };
                 Process p = new Process();
                 p.StartInfo = info;
                 p.Start();
 
                 // Blocks until the started program is idle, and throws if that program has no
-                // message loop.
-                p.WaitForInputIdle();
+                // message loop (lp has none, and is done once the file is queued).
+                if (!unix)
+                    p.WaitForInputIdle();
             }
             catch (Exception ex)
             {
