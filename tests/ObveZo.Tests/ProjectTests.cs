@@ -314,55 +314,103 @@ public class ProjectTests : IDisposable
         File.Delete(printed);
     }
 
+    // Saved and read back as the program does it: ObveZo.exe (its Main, its configuration file) runs
+    // in a domain of its own, once to save from the page and once more as the next start.
     [Fact]
     public void SettingsPageSavesPersistsTranslatesAndKeepsTheLicenceChecks()
     {
-        var settings = typeof(FormMain).Assembly.GetType("ObveZo.Properties.Settings");
-        var current = (System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null);
+        var userSettings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ObveZo");
         try
         {
-            using (var form = new FormMain())
-            {
-                Click(form, "bbiSettings_ItemClick", "bbiSettings");
-                var page = (ConfigurationControl)Pages(form).Single().Controls[0];
-                var currency = Field<ComboBox>(page, "cbCurrency");
-                Assert.Equal("SEK", currency.Text);
-                var speed = Field<TextBox>(page, "txtConfigRotorSpeed");
-                speed.Text = "30";
-                page.ValidateInput(speed, EventArgs.Empty);
-                Assert.False(Field<Button>(page, "btnSettingsSave").Enabled);
-                speed.Text = "15";
-                page.ValidateInput(speed, EventArgs.Empty);
-                Assert.True(Field<Button>(page, "btnSettingsSave").Enabled);
-
-                Field<RadioButton>(page, "rbLanguageGerman").Checked = true;
-                currency.SelectedItem = ((List<ListItemModel>)currency.DataSource).Single(i => i.Value == (int)CurrencyType.EUR);
-                Field<TextBox>(page, "txtDiscount").Text = "12";
-                Field<TextBox>(page, "txtSerialNumber").Text = "123-456";
-                Call(page, "btnSettingsSave_Click", page, EventArgs.Empty);
-                Assert.Equal("Neues Projekt", Field<BarItem>(form, "barButtonItem1").Caption);
-                Assert.True(form._formLockedDueToBadCustomerID);
-                Assert.False(Field<BarItem>(form, "barButtonItem1").Enabled);
-            }
-
-            // Read back by a fresh settings object, as the next start reads them.
-            var fresh = (System.Configuration.ApplicationSettingsBase)Activator.CreateInstance(settings, true);
-            Assert.Equal(new object[] { Languages.German, CurrencyType.EUR, 12m, "123-456", "15" },
-                new[] { "Language", "Currency", "Discount", "SerialNumber", "RotorSpeed" }.Select(name => fresh[name]));
-
-            // The page shows the saved currency (its list is not in CurrencyType order).
-            using (var form = new FormMain())
-            {
-                Click(form, "bbiSettings_ItemClick", "bbiSettings");
-                Assert.Equal("EUR", Field<ComboBox>(Pages(form).Single().Controls[0], "cbCurrency").Text);
-            }
+            RunProgram(nameof(SaveFromTheSettingsPage));
+            Assert.Contains("<value>12</value>", File.ReadAllText(Directory.GetFiles(userSettings, "user.config", SearchOption.AllDirectories).Single()));
+            RunProgram(nameof(ShowTheSavedSettings));
         }
         finally
         {
-            current.Reset();
-            new FormMain().Dispose();
+            if (Directory.Exists(userSettings))
+                Directory.Delete(userSettings, true);
         }
-        Assert.Equal(Languages.English, VelratiaContext.GetCurrentLanguage());
+    }
+
+    static void RunProgram(string onStart)
+    {
+        var program = typeof(FormMain).Assembly.Location;
+        var domain = AppDomain.CreateDomain("ObveZo", null,
+            new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(program), ConfigurationFile = program + ".config" });
+        try
+        {
+            domain.SetData("onStart", onStart);
+            domain.DoCallBack(OnStart);
+            domain.ExecuteAssembly(program);
+            var failure = (string)domain.GetData("failure");
+            Assert.True(failure == null, failure);
+        }
+        finally
+        {
+            AppDomain.Unload(domain);
+        }
+    }
+
+    // In the program's domain: once the main window is up, runs the step and closes the window.
+    static void OnStart()
+    {
+        var step = typeof(ProjectTests).GetMethod((string)AppDomain.CurrentDomain.GetData("onStart"), BindingFlags.NonPublic | BindingFlags.Static);
+        EventHandler idle = null;
+        idle = (sender, e) =>
+        {
+            var form = Application.OpenForms.OfType<FormMain>().FirstOrDefault();
+            if (form == null)
+                return;
+            Application.Idle -= idle;
+            try
+            {
+                step.Invoke(null, new object[] { form });
+            }
+            catch (TargetInvocationException ex)
+            {
+                AppDomain.CurrentDomain.SetData("failure", ex.InnerException.ToString());
+            }
+            form.Close();
+        };
+        Application.Idle += idle;
+    }
+
+    static void SaveFromTheSettingsPage(FormMain form)
+    {
+        Click(form, "bbiSettings_ItemClick", "bbiSettings");
+        var page = (ConfigurationControl)Pages(form).Single().Controls[0];
+        var currency = Field<ComboBox>(page, "cbCurrency");
+        Assert.Equal("SEK", currency.Text);
+        var speed = Field<TextBox>(page, "txtConfigRotorSpeed");
+        speed.Text = "30";
+        page.ValidateInput(speed, EventArgs.Empty);
+        Assert.False(Field<Button>(page, "btnSettingsSave").Enabled);
+        speed.Text = "15";
+        page.ValidateInput(speed, EventArgs.Empty);
+        Assert.True(Field<Button>(page, "btnSettingsSave").Enabled);
+
+        Field<RadioButton>(page, "rbLanguageGerman").Checked = true;
+        currency.SelectedItem = ((List<ListItemModel>)currency.DataSource).Single(i => i.Value == (int)CurrencyType.EUR);
+        Field<TextBox>(page, "txtDiscount").Text = "12";
+        Field<TextBox>(page, "txtSerialNumber").Text = "123-456";
+        Call(page, "btnSettingsSave_Click", page, EventArgs.Empty);
+        Assert.Equal("Neues Projekt", Field<BarItem>(form, "barButtonItem1").Caption);
+        Assert.True(form._formLockedDueToBadCustomerID);
+        Assert.False(Field<BarItem>(form, "barButtonItem1").Enabled);
+    }
+
+    // The next start: the ribbon and the page show the saved values (the currency list is not in
+    // CurrencyType order), and the licence lock is unchanged.
+    static void ShowTheSavedSettings(FormMain form)
+    {
+        Assert.Equal("Neues Projekt", Field<BarItem>(form, "barButtonItem1").Caption);
+        Assert.True(form._formLockedDueToBadCustomerID);
+        Click(form, "bbiSettings_ItemClick", "bbiSettings");
+        var page = Pages(form).Single().Controls[0];
+        Assert.True(Field<RadioButton>(page, "rbLanguageGerman").Checked);
+        Assert.Equal(new[] { "EUR", "12", "123-456", "15" },
+            new[] { "cbCurrency", "txtDiscount", "txtSerialNumber", "txtConfigRotorSpeed" }.Select(name => Field<Control>(page, name).Text));
     }
 
     [Fact]

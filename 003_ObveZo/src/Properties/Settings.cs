@@ -1,8 +1,8 @@
 namespace ObveZo.Properties
 {
     /// <summary>
-    /// The user settings that FormMain.ReadConfig reads and the settings page saves. The defaults
-    /// are also in App.config.
+    /// The user settings that FormMain.ReadConfig reads and the settings page saves. Their defaults
+    /// stand only here: with a userSettings block in App.config, Mono saves an empty section.
     /// </summary>
     internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
     {
