@@ -129,9 +129,11 @@ namespace ObveZo.Tests
 
             Type("txtInputOutdoorTemperatureWinter", "-12,5");
             Type("txtInputPressDiff", "100");
+            Type("txtInputAltitude", "400");
 
             Assert.Equal(-12.5, Vm.Input.AirStatesWinter.SupplyAirIn.Temperature);
             Assert.Equal(100, Vm.Input.PressureDifference);
+            Assert.Equal("96,611", Text("txtInputAtmosphericPressure"));  // the pressure follows the altitude
             Assert.True(c.IsDirty);
             Assert.False(Vm.DomainModel.IsDirty);  // recalculated, and refused again
             Assert.Equal(Refused, Status);
@@ -230,7 +232,7 @@ namespace ObveZo.Tests
             Call("PopulateCalculation");
 
             Assert.Equal((w.TemperatureEfficiency * 100).ToString("0.0"), Text("txtCalcTempEfficiencyWinter"));
-            Assert.Equal(s.TemperatureEffeciencyEn308.ToString("0.0"), Text("txtCalcErpTempEffStdConditionSummer"));
+            Assert.Equal((s.TemperatureEffeciencyEn308 * 100).ToString("0.0"), Text("txtCalcErpTempEffStdConditionSummer"));
             Assert.Equal(show(DataType.Temperature, w.SupplyAirOutletTemperature, "0.0"), Text("txtCalcSupplyAirOutTemperatureWinterEV"));
             Assert.Equal(show(DataType.Enthalpy, Synefen.Fenlazo.Mollier.Psycro.htx2(-10, win.SupplyAirIn.AbsoluteHumidity / 1000), "0.0"), Text("txtCalcSupplyAirInEnthalpyWinter"));
             Assert.Equal(show(DataType.AbsolutHumidity, s.SupplyAirOutletMoistureContent * 1000, "0.00"), Text("txtCalcSupplyAirOutAbsoluteHumiditySummerEV"));

@@ -296,13 +296,17 @@ public class ProjectTests : IDisposable
         AddTab(form);
         Pages(form)[0].Text += "*";
         var pdf = Path.Combine(dir, "sheet.pdf");
-        string selection = null;
-        using (var d = new Dialogs(f => { selection = Field<PDFData>(f, "_data").TopData.SelectionName; Press("btnGenerate")(f); }, FileName(pdf)))
+        PDFData data = null;
+        using (var d = new Dialogs(f => { data = Field<PDFData>(f, "_data"); Press("btnGenerate")(f); }, FileName(pdf)))
         {
             Click(form, "bbiExportPDF_ItemClick", "bbiExportPDF");
             Assert.Equal(new[] { "PDFQuestionForm", "DialogForm" }, d.Seen);
         }
+        var selection = data.TopData.SelectionName;
         Assert.Equal(Tab(1), selection);
+        // Every air-flow cell of the technical performance is filled for this (Eurovent) customer.
+        var airFlow = data.MidData[1];
+        Assert.All(new[] { airFlow.DataWinter1, airFlow.DataWinter2, airFlow.DataSummer1, airFlow.DataSummer2 }, Assert.NotEmpty);
         Assert.StartsWith("%PDF", File.ReadAllText(pdf));
 
         // Print writes the sheet to the temp folder and hands it to the host's print command.

@@ -59,7 +59,7 @@ namespace ObveZo.Controls
                 txtCalcHumEfficiencyWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcHumEfficiencyWinter, _viewModel.DisplayUnit).ToString("0.0");
                 txtCalcErpTempEffStdConditionWinter.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
-                        resultsWinter.TemperatureEffeciencyEn308, _viewModel.DisplayUnit)
+                        resultsWinter.TemperatureEffeciencyEn308 * 100, _viewModel.DisplayUnit)
                     .ToString("0.0");
 
                 // The Eurovent view shows the rotor OACF/EATR group and hides the optional one.
@@ -194,7 +194,7 @@ namespace ObveZo.Controls
                 txtCalcHumEfficiencySummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
                     calcHumEfficiencySummer, _viewModel.DisplayUnit).ToString(OneDecimal);
                 txtCalcErpTempEffStdConditionSummer.Text = _convertService.FromSIToCorrectUnit(DataType.Other,
-                    resultsSummer.TemperatureEffeciencyEn308, _viewModel.DisplayUnit).ToString(OneDecimal);
+                    resultsSummer.TemperatureEffeciencyEn308 * 100, _viewModel.DisplayUnit).ToString(OneDecimal);
 
                 gbOacfEatrOpt.Visible = false;
                 gbOACFEATRrotor.Visible = true;

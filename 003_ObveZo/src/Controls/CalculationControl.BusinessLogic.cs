@@ -61,14 +61,14 @@ namespace ObveZo.Controls
                 ));
                 rowIndex++;
             }
-            // The winter supply cell is taken from the AHRI or the EV text box depending on the
+            // The supply cells are taken from the AHRI or the EV text boxes depending on the
             // customer's product range.
             mids.Add(
                 new CalculationResultItem(
                     rowIndex,
                     VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI ? this.txtCalcSupplyAirOutAirFlowWinterAHRI.Text : this.txtCalcSupplyAirOutAirFlowWinterEV.Text,
                     this.txtCalcExhaustAirInAirFlowWinter.Text,
-                    this.txtCalcSupplyAirOutAirFlowSummerAHRI.Text,
+                    VelratiaContext.GetCustomerProductRange() == ProductRange.AHRI ? this.txtCalcSupplyAirOutAirFlowSummerAHRI.Text : this.txtCalcSupplyAirOutAirFlowSummerEV.Text,
                     this.txtCalcExhaustAirInAirFlowSummer.Text
                 )
             );
@@ -173,16 +173,10 @@ namespace ObveZo.Controls
                 (summerData.TotalEnthalphyEfficiency * 100).ToString(CalculationControl.OneDecimal),
                 string.Empty));
             rowIndex++;
-            // Unlike the rows around it, this value is not multiplied by 100. It goes through the
-            // SPECIFICHEAT conversion, so its printed size depends on the display unit.
             mids.Add(new CalculationResultItem(rowIndex,
-                _convertService.FromSIToCorrectUnit(DataType.Thermal,
-                    winterData.TemperatureEffeciencyEn308,
-                    _viewModel.DisplayUnit).ToString(CalculationControl.OneDecimal),
+                (winterData.TemperatureEffeciencyEn308 * 100).ToString(CalculationControl.OneDecimal),
                 string.Empty,
-                _convertService.FromSIToCorrectUnit(DataType.Thermal,
-                    summerData.TemperatureEffeciencyEn308,
-                    _viewModel.DisplayUnit).ToString(CalculationControl.OneDecimal),
+                (summerData.TemperatureEffeciencyEn308 * 100).ToString(CalculationControl.OneDecimal),
                 string.Empty)
                 );
             rowIndex++;

@@ -403,7 +403,11 @@ namespace ObveZo.Model
         public double txtInputAltitude
         {
             get => this._convertService.FromSIToCorrectUnit<double>(DataType.Altitude, this._input.Altitude, this._input.DisplayUnit);
-            set => this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Altitude, value, this._input.DisplayUnit);
+            set
+            {
+                this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Altitude, value, this._input.DisplayUnit);
+                this._input.AtmosphericPressure = new Module12().AltitudeToPressure(this._input.Altitude) / 1000;
+            }
         }
 
         public double txtInputAtmosphericPressure
@@ -1335,7 +1339,11 @@ namespace ObveZo.Model
         public double txtCalcAltitude
         {
             get => this._convertService.FromSIToCorrectUnit<double>(DataType.Altitude, this._input.Altitude, this._input.DisplayUnit);
-            set => this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Altitude, value, this._input.DisplayUnit);
+            set
+            {
+                this._input.Altitude = this._convertService.FromUnitToSI<double>(DataType.Altitude, value, this._input.DisplayUnit);
+                this._input.AtmosphericPressure = new Module12().AltitudeToPressure(this._input.Altitude) / 1000;
+            }
         }
 
         public double txtCalcAtmosphericPressure
