@@ -346,8 +346,9 @@ namespace Velratia.DataTypes
 
 
 
-            // rpm is covered only from 0 to 20, in bands 0-10, 10-15 and 15-20.
-            if (rpm >= 0 && rpm <= 10)
+            // rpm uses bands 0-10, 10-15 and 15-20. Below 0 and above 20 the edge bands are
+            // reused, which extrapolates in rpm.
+            if (rpm <= 10)
             {
                 K23 = 0;
                 K24 = 10;
@@ -361,7 +362,7 @@ namespace Velratia.DataTypes
                 K21 = 1;
                 K22 = 2;
             }
-            else if (rpm > 15 && rpm <= 20)
+            else if (rpm > 15)
             {
                 K23 = 15;
                 K24 = 20;
