@@ -106,8 +106,7 @@ namespace Synefen.Fenlazo.Mollier
         }
 
         /// <summary>
-        /// Pressure in Pa from altitude in m. Anything outside [−500, 10000) returns 101325, so
-        /// 10000 m itself yields sea-level pressure.
+        /// Pressure in Pa from altitude in m. Anything outside [−500, 10000] returns 101325.
         /// </summary>
         public double BarometricPressure(double AAltitude)
         {
@@ -126,9 +125,9 @@ namespace Synefen.Fenlazo.Mollier
 
                 while (!(i == 13 | Flag))
                 {
-                    // Lower bound inclusive, upper exclusive. For example, 1500 m lands halfway
-                    // between the 1000 and 2000 m rows.
-                    if (AAltitude >= SA[i, 1] & AAltitude < SA[i + 1, 1])
+                    // Both bounds inclusive, so 10000 m itself resolves in the last row. For
+                    // example, 1500 m lands halfway between the 1000 and 2000 m rows.
+                    if (AAltitude >= SA[i, 1] & AAltitude <= SA[i + 1, 1])
                     {
                         PA = SA[i, 2] + (SA[i + 1, 2] - SA[i, 2]) * (AAltitude - SA[i, 1]) / (SA[i + 1, 1] - SA[i, 1]);
                         Flag = true;

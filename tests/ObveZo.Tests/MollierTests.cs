@@ -31,6 +31,8 @@ namespace ObveZo.Tests
             var high = MoistAirServices.Builder().t(20).Phi(0.5).Altitude(1000).Build();
             Assert.InRange(high.Pabs, 89800, 89950);
             Assert.True(high.x > air.x);
+            // The table's top row, 10000 m, is inside the table.
+            Assert.InRange(MoistAirServices.Builder().t(20).Phi(0.5).Altitude(10000).Build().Pabs, 26000, 27000);
 
             // x above saturation is clamped to xs
             var over = MoistAirServices.Builder().t(20).x(0.05).Pabs(101325).Build();

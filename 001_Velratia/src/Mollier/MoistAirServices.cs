@@ -58,7 +58,7 @@ namespace Velratia.Mollier
             }
             else if (builder.AltitudeAboveSea.HasValue)
             {
-                // An altitude outside the table, from -500 m up to but not including 10000 m,
+                // An altitude outside the table, which runs from -500 m to 10000 m inclusive,
                 // yields 101325 Pa rather than an error.
                 this._pabs = Atmosphere.BarometricPressure((double)builder.AltitudeAboveSea);
             }

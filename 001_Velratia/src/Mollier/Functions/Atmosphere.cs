@@ -112,10 +112,10 @@ namespace Velratia.Mollier.Functions
                 int i = 0;
                 while (i < 12 && !found)
                 {
-                    // The interval is half-open, so 10000 m itself falls outside and gets the
-                    // default below. Example: 250 m lies halfway between rows 1 and 2. That gives
+                    // The upper bound is inclusive, so 10000 m itself resolves in the last row.
+                    // Example: 250 m lies halfway between rows 1 and 2. That gives
                     // about (101.325 + 95.46) / 2 ≈ 98.39 kPa, returned as about 98390 Pa.
-                    if (AAltitude >= SA[i, 0] && AAltitude < SA[i + 1, 0])
+                    if (AAltitude >= SA[i, 0] && AAltitude <= SA[i + 1, 0])
                     {
                         BarometricPressure = SA[i, 1] + (((SA[i + 1, 1] - SA[i, 1]) * (AAltitude - SA[i, 0])) / (SA[i + 1, 0] - SA[i, 0]));
                         found = true;
