@@ -18,6 +18,7 @@ namespace Velratia
         {
             // The helper methods only set retVal on failure, so it must start at 0 on each call.
             retVal = 0;
+            DataPart = null;
             OrderingCode = orderingCode;
 
             // Check params
