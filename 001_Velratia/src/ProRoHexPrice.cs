@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Xml;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Velratia
 {
@@ -115,11 +116,11 @@ namespace Velratia
 
                 if (!isExpression)
                 {
-                    if (Double.TryParse(row.Value, out value))
+                    if (Double.TryParse(row.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value))
                     {
-                        // Numeric values are re-formatted through double in the current culture.
+                        // Numeric values are re-formatted through double in the invariant culture.
                         // Non-numeric values stay as text and are later parsed as expressions.
-                        row.Value = value.ToString();
+                        row.Value = value.ToString(CultureInfo.InvariantCulture);
                     }
                 }
 
