@@ -191,6 +191,7 @@ namespace Velratia
                 ValidateDiameter_PURR();
                 if (retVal >= 0) AddPAP1Price_PURR();
                 if (retVal >= 0) AddPAP2Price_PURR();
+                if (retVal >= 0) ValidateSectorization();
                 if (retVal >= 0) AddPAP3Price_PURR();
                 if (retVal >= 0) AddPAP4Price_PURR();
                 if (retVal >= 0) ValidateDesignVariant_PURR();
