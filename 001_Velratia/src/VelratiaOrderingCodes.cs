@@ -114,7 +114,7 @@ namespace Velratia
                 Dictionary<string, string> DBFiltered = FilteredDB(propertyList, dbRows);
 
                 //Get the structure of the ordering code based on filtered DB
-                string orderingCodeStructure = dbRows.Where(x => x.Part.StartsWith(x.AlfCod)).FirstOrDefault()?.Part;
+                string orderingCodeStructure = DBFiltered.TryGetValue("NULL", out string rootPart) ? rootPart : null;
 
                 //Build ordering code
                 if (orderingCodeStructure != null)
