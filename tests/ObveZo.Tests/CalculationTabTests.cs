@@ -218,6 +218,8 @@ namespace ObveZo.Tests
 
             Assert.Equal(show(DataType.Temperature, -10, "0.0"), Text("txtInputOutdoorTemperatureWinter"));
             Assert.Equal(show(DataType.AirFlow, 1, unit == UnitType.SI ? "0.000" : "0.0"), Text("txtInputStandardAirVolumeSupplyOut"));
+            // The outdoor air flow is captioned with the same volume unit as the supply inlet's.
+            Assert.Equal(Text("lblCalcSupplyAirInAirFlowUnit"), Text("lblCalcOutdoorAirFlowM3PerSec"));
 
             var i = Vm.Input;
             AirStates win = i.AirStatesWinter, sum = i.AirStatesSummer;

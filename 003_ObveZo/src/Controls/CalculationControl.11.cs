@@ -82,6 +82,11 @@ namespace ObveZo.Controls
                 this.lblCalcExhaustAirInAirFlowUnit.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
                 this.lblCalcSupplyAirOutAirFlowUnitNetActAHRI.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
                 this.lblCalcSupplyAirOutAirFlowUnitNetStdAHRI.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
+                this.lblCalcOutdoorAirFlowM3PerSec.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
+                this.lblCalcReturnAirFlowM3PerSec.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
+                this.lblCalcExhaustAirOutAirFlowUnitStd.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
+                this.lblCalcSupplyAirInAirFlowUnitStd.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
+                this.lblCalcExhaustAirInAirFlowUnitStd.Text = VelratiaContext.GetCurrentCubicmeter() == UnitCubicmeterType.CubicmeterPerHour ? "m3/h" : "m3/s";
                 this.lblCalcExhaustAirOutWetBulbC.Text = TranslationService.GetPhrase("c");
                 this.lblCalcSupplyAirOutAbsoluteHumidityGPerKgAHRI.Text = TranslationService.GetPhrase("g_kg");
                 this.lblCalcSupplyAirOutAbsoluteHumidityGPerKgEV.Text = TranslationService.GetPhrase("g_kg");
@@ -201,8 +206,7 @@ namespace ObveZo.Controls
                 this.lblCalcOacf500PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");
                 this.lblCalcOacfm250PaWithoutPurge.Text = TranslationService.GetPhrase("without_purge");
                 // The outdoor and return airflow captions and the standard-flow (scfm) captions
-                // are written only in the imperial branch. The metric branch leaves them with
-                // whatever text they already hold.
+                // are written in both branches, with the volume units of each unit system.
                 this.lblCalcOutdoorAirFlowM3PerSec.Text = TranslationService.GetPhrase("cfm");
                 this.lblCalcExhaustAirOutAbsoluteHumidityGPerKg.Text = TranslationService.GetPhrase("gr_lb");
                 this.lblCalcExhaustAirOutRelativeHumidityProcent.Text = TranslationService.GetPhrase("%");
