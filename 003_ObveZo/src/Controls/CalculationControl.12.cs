@@ -97,7 +97,7 @@ namespace ObveZo.Controls
                 var sectorizedType = (RotorSectorizedType)((ListItemModel)this.cbOrderingKeysSectorized.SelectedItem).Value;
                 var caseMaterialType = (CaseMaterialType)((ListItemModel)this.cbOrderingKeysRotorMaterial.SelectedItem).Value;
                 // For bare rotors, price and price unit are blank when the customer may not see
-                // price information. The cased and cassette branches fill them without this check.
+                // price information. The cased and cassette branches apply the same check.
                 var showPrice = CustomerNumberService.ShowPriceInformation(VelratiaContext.GetCustomerID());
 
                 topData = new PDFTopData
@@ -170,8 +170,8 @@ namespace ObveZo.Controls
                     CasingModelCode = this.lblOrderingKeysCasingSummaryCode.Text,
                     RotorModelCode = this.lblOrderingKeysRotorSummaryCode.Text,
                     DriveModelCode = this.lblOrderingKeysDriveSummaryCode.Text,
-                    Price = this.txtOrderingKeysYourPrice.Text,
-                    PriceUnit = this.lblOrderingKeyYourPriceSek.Text,
+                    Price = CustomerNumberService.ShowPriceInformation(VelratiaContext.GetCustomerID()) ? this.txtOrderingKeysYourPrice.Text : "",
+                    PriceUnit = CustomerNumberService.ShowPriceInformation(VelratiaContext.GetCustomerID()) ? this.lblOrderingKeyYourPriceSek.Text : "",
                     PhaseVoltageFrequency = GetPhaseVoltageFrequency(caseDriveType),
                     DeliverUnit = "EXW",
                     DeliveryTime = lblDeliveryTime.Text,
@@ -294,8 +294,8 @@ namespace ObveZo.Controls
                     CasingModelCode = this.lblOrderingKeysCasingSummaryCode.Text,
                     RotorModelCode = this.lblOrderingKeysRotorSummaryCode.Text,
                     DriveModelCode = this.lblOrderingKeysDriveSummaryCode.Text,
-                    Price = this.txtOrderingKeysYourPrice.Text,
-                    PriceUnit = this.lblOrderingKeyYourPriceSek.Text,
+                    Price = CustomerNumberService.ShowPriceInformation(VelratiaContext.GetCustomerID()) ? this.txtOrderingKeysYourPrice.Text : "",
+                    PriceUnit = CustomerNumberService.ShowPriceInformation(VelratiaContext.GetCustomerID()) ? this.lblOrderingKeyYourPriceSek.Text : "",
                     PhaseVoltageFrequency = GetPhaseVoltageFrequency(caseDriveType),
                     PurgingSector = TrimPdfString(TranslationService.GetPhrase(string.Format("Cassette{0}", cassettePurgeSectorType.ToString()))),
                     DeliverUnit = "EXW",
