@@ -22,9 +22,15 @@ namespace ObveZo.Extensions
 			}
 
 			foreach (Control control in controlToClone.Controls)
-				instance.Controls.Add(Clone(control));
+				instance.Controls.Add(CloneAsRuntimeType(control));
 
 			return instance;
+		}
+
+		private static Control CloneAsRuntimeType(Control control)
+		{
+			var cloneMethod = typeof(ControlExtensions).GetMethod("Clone").MakeGenericMethod(control.GetType());
+			return (Control)cloneMethod.Invoke(null, new object[] { control });
 		}
 	}
 }
