@@ -92,7 +92,7 @@ namespace ObveZo.Forms
                     lblCalcOacf250Pa1.Text = "OACF [1,004 Inch Wc]";
                     lblCalcOacf250Pa2.Text = "OACF [1,004 Inch Wc]";
                     lblCalcOacf500Pa.Text = "OACF [2,007 Inch Wc]";
-                    lblCalcOacfm250PaWithout.Text = "OACF [3,0111 Inch Wc]";
+                    lblCalcOacfm250PaWithout.Text = "OACF [-1,004 Inch Wc]";
                 }
 
                 txtEATR250paWithPurge.Text = input.Eatr250With;
