@@ -229,6 +229,10 @@ public class ProjectTests : IDisposable
                 AddTab(form);
                 Calc(Pages(form)[0]).ViewModel.DomainModel.Input.AirStatesSummer.SupplyAirIn.Temperature = 31;
                 Pages(form)[1].Text += "*";
+                // A cancelled save dialog saves nothing, so the tab keeps its unsaved mark.
+                using (new Dialogs())
+                    Click(form, "bbiSaveProject_ItemClick", "bbiSaveProject");
+                Assert.Equal(Tab(2) + "*", Pages(form)[1].Text);
                 using (new Dialogs(FileName(file)))
                     Click(form, "bbiSaveProject_ItemClick", "bbiSaveProject");
                 Assert.Equal(new[] { Tab(1), Tab(2) }, Pages(form).Select(p => p.Text));

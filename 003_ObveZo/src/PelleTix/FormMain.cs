@@ -688,16 +688,22 @@ namespace PelleTix
                     // IOException still counts as a save.
                     SendMetricFromDevExpressBarItem(sender, e);
 
-                    // Only IOException is swallowed. Other exceptions, such as
+                    // Only IOException is shown to the user. Other exceptions, such as
                     // UnauthorizedAccessException, propagate.
                     System.IO.File.WriteAllText(strFilePath, exportProject.ToString());
                 }
-                catch (System.IO.IOException)
+                catch (System.IO.IOException ex)
                 {
+                    MessageBox.Show(ex.Message, TranslationService.GetPhrase("obvezo"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
             }
+            else
+            {
+                return;
+            }
 
-            // This runs whether or not the dialog returned OK. Every page's title loses its '*'
+            // This runs only after the file was written. Every page's title loses its '*'
             // and every calculation is marked clean.
             foreach (var ctl in xtraTabControl1.Controls)
             {
