@@ -648,7 +648,7 @@ namespace ObveZo.Domain.Helpers
                 double diameter = 0.0;
                 if(VelratiaContext.GetCurrentDisplayUnit() == UnitType.Imperial)
                 {
-                    diameter = UnitConvertHelper.InchToCentimeter(Convert.ToDouble(data.TopData.RotorDiameter));
+                    diameter = UnitConvertHelper.InchToCentimeter(Convert.ToDouble(data.TopData.RotorDiameter)) * 10.0;
                 }
                 else
                 {
