@@ -23,17 +23,17 @@ namespace ObveZo.Domain.Helpers
         }
 
         /// <summary>
-        /// Multiplies by 1/7, so this and the inverse below treat 1 lb as 7 kg rather than the
+        /// Multiplies by 0.45359237, so this and the inverse below treat 1 lb as the same
         /// 0.4536 kg used by the grain conversions.
         /// </summary>
         public static double GramPerKilogramTogramPerPound(double gramPerKilogram)
         {
-            return gramPerKilogram * 0.14285714285714285;
+            return gramPerKilogram * 0.45359237;
         }
 
         public static double GramPerPoundToGramPerKilogram(double gramPerKilogram)
         {
-            return gramPerKilogram * 7;
+            return gramPerKilogram / 0.45359237;
         }
 
         /// <summary>
@@ -237,11 +237,11 @@ namespace ObveZo.Domain.Helpers
         }
 
         /// <summary>
-        /// Divides m³/s into cfm, then multiplies by 1.2041. 0.000472 m³/s gives 1.2041.
+        /// Divides by 1.2041 to get m³/s, then divides m³/s into cfm. 1.2041 kg/s gives 1/0.000472.
         /// </summary>
         public static double CubicMeterPerSecondMinuteToSCFM(double kgs)
         {
-            return kgs / 0.000472 * 1.2041;
+            return kgs / 1.2041 / 0.000472;
         }
 
     }

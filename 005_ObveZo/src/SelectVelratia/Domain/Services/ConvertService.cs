@@ -9,7 +9,7 @@ namespace SelectVelratia.Domain.Services
     /// <summary>
     /// Converts values between SI, in which the model keeps them, and the unit system shown. SI
     /// passes values through unchanged; Imperial converts by DataType with UnitConvertHelper:
-    /// Altitude m/ft, AirFlow and Flow m³/s/cfm, Flow_SCFM m³/s/SCFM, Diameter and Measure cm/in,
+    /// Altitude m/ft, AirFlow and Flow m³/s/cfm, Flow_SCFM kg/s/SCFM, Diameter and Measure cm/in,
     /// Temperature °C/°F, Pressure kPa/inWC, PressureKilo kPa/psi, PressurePSI Pa/psi, PressureDrop
     /// Pa/inWC, AbsolutHumidity g/kg / gr/lb, Velocity m/s / ft/min, MassFlow kg/s / lb/min,
     /// MassFlow_kgh_lbm kg/h / lb/min, Enthalpy kJ/kg / BTU/lb, Power kW / BTU/h. Humidity, Phase,
@@ -72,7 +72,7 @@ namespace SelectVelratia.Domain.Services
                 case DataType.Altitude: return UnitConvertHelper.FeetToMeter(value);
                 case DataType.AirFlow:
                 case DataType.Flow: return UnitConvertHelper.CubicFeetPerMinuteToCubicMeterPerSec(value);
-                case DataType.Flow_SCFM: return UnitConvertHelper.CubicFeetPerMinuteToCubicMeterPerSec(value / 1.2041);
+                case DataType.Flow_SCFM: return UnitConvertHelper.CubicFeetPerMinuteToCubicMeterPerSec(value) * 1.2041;
                 case DataType.Diameter:
                 case DataType.Measure: return UnitConvertHelper.InchToCentimeter(value);
                 case DataType.Temperature: return UnitConvertHelper.FahrenheitToCelsius(value);
