@@ -222,7 +222,7 @@ using DataModel = SelectVelratia.Domain.Entities.SelectDataModel;
                 .Where(selectData =>
                     selectData.GetMaxAirflow() > airFlow && selectData.GetMinAirflow() < airFlow &&
                     !string.IsNullOrEmpty(selectData.HumidityEfficiency))
-                .Where(selectData => selectData.GetRotorDiameter() <= 420)
+                .Where(selectData => selectData.GetRotorDiameter() <= (input.Unit == SelectVelratia.Domain.Enums.UnitType.SI ? 420 : UnitConvertHelper.CentimeterToInch(420)))
                 .ToList();
 
             return filteredSelectDataList;
