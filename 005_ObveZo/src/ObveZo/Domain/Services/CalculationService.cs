@@ -199,14 +199,18 @@ namespace ObveZo.Domain.Services
                 }
                 else
                 {
-                    result = wrapper.CalculateRotor(model).ConvertSIToImperial();
-                    result.OacfWith = wrapper.GetOACF(model.Diameter, true, model.SupplyAirOutletMassFlow,
-                        result.SupplyAirSidePressureDrop, result.ExhaustAirSidePressureDrop, model.PressureDifference);
+                    var siResult = wrapper.CalculateRotor(model);
+                    var oacfWith = wrapper.GetOACF(model.Diameter, true, model.SupplyAirOutletMassFlow,
+                        siResult.SupplyAirSidePressureDrop, siResult.ExhaustAirSidePressureDrop, model.PressureDifference);
 
-                    result.EatrWith = wrapper.GetEATRwithPurge((int)model.FoilSpacingType,
+                    var eatrWith = wrapper.GetEATRwithPurge((int)model.FoilSpacingType,
                         model.Diameter, model.RotorSpeed, model.PressureDifference,
-                        result.SupplyAirOutletTemperature, result.SupplyAirOutletMoistureContent, model.BarometricPressure,
+                        siResult.SupplyAirOutletTemperature, siResult.SupplyAirOutletMoistureContent, model.BarometricPressure * 1000,
                         model.SupplyAirOutletMassFlow, model.ExhaustAirInletMassFlow);
+
+                    result = siResult.ConvertSIToImperial();
+                    result.OacfWith = oacfWith;
+                    result.EatrWith = eatrWith;
                 }
             }
             else
@@ -294,8 +298,13 @@ namespace ObveZo.Domain.Services
             {
                 model = model.ConvertImperialToSI();
                 // The conversion treats every model value as imperial, including the pressure
-                // already given in kPa. The SI pressure is therefore set again after converting.
+                // already given in kPa. The SI pressure and reference air state are therefore set
+                // again after converting.
                 model.BarometricPressure = 101.325;
+                model.SupplyAirInletTemperature = 20;
+                model.SupplyAirInletMoistureContent = 0.0073;
+                model.ExhaustAirInletTemperature = 20;
+                model.ExhaustAirInletMoistureContent = 0.0073;
 
                 // Only customers in the Eurovent_AHRI range get the audit figures. Other AHRI
                 // customers get the plain AHRI result.
