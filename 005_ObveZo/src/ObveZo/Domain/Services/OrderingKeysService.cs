@@ -393,7 +393,7 @@ namespace ObveZo.Domain.Services
             // and truncated, not rounded.
             var diameter = input.Unit == UnitType.SI
                 ? input.Diameter * 10
-                : (int)UnitConvertHelper.InchToCentimeter(input.Diameter);
+                : (int)(UnitConvertHelper.InchToCentimeter(input.Diameter) * 10);
             var deliveryTime = 0;
 
 
