@@ -754,8 +754,8 @@ namespace SelectVelratia.Domain.Language
 
             {"actual_face_velocity_supply_SI", "Faktisk lufthastighet (XX kg/m³, YY kg/m³)"},
             {"actual_face_velocity_supply_single_SI", "Faktisk lufthastighet (XX kg/m³)"},
-            {"actual_face_velocity_supply_Imperial", "Faktisk lufthastighet (XX kg/m³, YY kg/m³)"},
-            {"actual_face_velocity_supply_single_Imperial", "Faktisk lufthastighet (XX kg/m³)"},
+            {"actual_face_velocity_supply_Imperial", "Faktisk lufthastighet (XX lb/ft³, YY lb/ft³)"},
+            {"actual_face_velocity_supply_single_Imperial", "Faktisk lufthastighet (XX lb/ft³)"},
             {"actual_pressure_drop_supply", "Tilluft tryckfall (XX kg/m³, YY kg/m³)"},
             {"actual_pressure_drop_supply_imperial", "Tilluft tryckfall (XX lb/ft³, YY lb/ft³)"},
             {"actual_pressure_drop_supply_single", "Tilluft tryckfall (XX kg/m³)"},
