@@ -8,7 +8,7 @@ namespace ObveZo.Tests
 {
     /// <summary>
     /// Ordering codes built from VelratiaOrderingCode.xml, and the weight and data read back from
-    /// those codes (placeholder tables of DataResources.5.cs).
+    /// those codes (placeholder tables of DataResources.Tables.cs).
     /// </summary>
     public class EngineOrderingCodeTests
     {
