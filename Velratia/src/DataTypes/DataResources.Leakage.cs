@@ -32,11 +32,11 @@ namespace Velratia.DataTypes
             double cfDP = 2.51 * Math.Pow(10, -11) * dP22_11 * dP22_11 * dP22_11 + 1.55 * Math.Pow(10, -9) * dP22_11 * dP22_11 - 1.01 * Math.Pow(10, -4) * dP22_11 - 0.0058;
 
             // cfDP is -0.0058 at dP22_11 = 0 and about -0.0098 at 40.
-            double OACFwithPurge = correctionFactor + cfDP;
+            double OACFwithoutPurge = correctionFactor + cfDP;
 
             // The modifier chooses by position: its third argument is returned for diameter 1 with
             // purge, and its fourth for diameter 1 without purge.
-            return CorrectionFactorModifier(diameter, purgingSector, correctionFactor, OACFwithPurge);
+            return CorrectionFactorModifier(diameter, purgingSector, correctionFactor, OACFwithoutPurge);
         }
 
         public static double GetOACF_AHRI(double diameter, bool purgingSector, double supplyAirOutletMassFlow, double supplyAirPressureDrop, 
@@ -55,9 +55,9 @@ namespace Velratia.DataTypes
             //Factor
             double cfDP = 2.51 * Math.Pow(10, -11) * dP22_11 * dP22_11 * dP22_11 + 1.55 * Math.Pow(10, -9) * dP22_11 * dP22_11 - 1.01 * Math.Pow(10, -4) * dP22_11 - 0.0058;
 
-            double OACFwithPurge = correctionFactor + cfDP;
+            double OACFwithoutPurge = correctionFactor + cfDP;
 
-            return CorrectionFactorModifier(diameter, purgingSector, correctionFactor, OACFwithPurge);
+            return CorrectionFactorModifier(diameter, purgingSector, correctionFactor, OACFwithoutPurge);
         }
         /// <summary>
         /// Only a diameter exactly equal to 1 returns a factor unchanged. Any other diameter
