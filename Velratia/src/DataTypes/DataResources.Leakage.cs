@@ -512,7 +512,7 @@ namespace Velratia.DataTypes
                 }
 
                 double[,] Cmatrix = new double[4, 4];
-                double[,] Cmatrix_RPM_High = new double[4, 4];
+                double[,] Cmatrix_RPM_Low = new double[4, 4];
 
                 // Negative pressure differences use the separate CNegValues set.
                 if (dP22_11 >= 0)
@@ -541,25 +541,25 @@ namespace Velratia.DataTypes
                     // Otherwise it stays zero and is not read.
                     if (rpm_Down != rpm_Up)
                     {
-                        Cmatrix_RPM_High[0, 0] = EATR_Data_new.CValues[(int)rpm_Down, 0, 0];
-                        Cmatrix_RPM_High[0, 1] = EATR_Data_new.CValues[(int)rpm_Down, 0, 1];
-                        Cmatrix_RPM_High[0, 2] = EATR_Data_new.CValues[(int)rpm_Down, 0, 2];
-                        Cmatrix_RPM_High[0, 3] = EATR_Data_new.CValues[(int)rpm_Down, 0, 3];
+                        Cmatrix_RPM_Low[0, 0] = EATR_Data_new.CValues[(int)rpm_Down, 0, 0];
+                        Cmatrix_RPM_Low[0, 1] = EATR_Data_new.CValues[(int)rpm_Down, 0, 1];
+                        Cmatrix_RPM_Low[0, 2] = EATR_Data_new.CValues[(int)rpm_Down, 0, 2];
+                        Cmatrix_RPM_Low[0, 3] = EATR_Data_new.CValues[(int)rpm_Down, 0, 3];
 
-                        Cmatrix_RPM_High[1, 0] = EATR_Data_new.CValues[(int)rpm_Down, 1, 0];
-                        Cmatrix_RPM_High[1, 1] = EATR_Data_new.CValues[(int)rpm_Down, 1, 1];
-                        Cmatrix_RPM_High[1, 2] = EATR_Data_new.CValues[(int)rpm_Down, 1, 2];
-                        Cmatrix_RPM_High[1, 3] = EATR_Data_new.CValues[(int)rpm_Down, 1, 3];
+                        Cmatrix_RPM_Low[1, 0] = EATR_Data_new.CValues[(int)rpm_Down, 1, 0];
+                        Cmatrix_RPM_Low[1, 1] = EATR_Data_new.CValues[(int)rpm_Down, 1, 1];
+                        Cmatrix_RPM_Low[1, 2] = EATR_Data_new.CValues[(int)rpm_Down, 1, 2];
+                        Cmatrix_RPM_Low[1, 3] = EATR_Data_new.CValues[(int)rpm_Down, 1, 3];
 
-                        Cmatrix_RPM_High[2, 0] = EATR_Data_new.CValues[(int)rpm_Down, 2, 0];
-                        Cmatrix_RPM_High[2, 1] = EATR_Data_new.CValues[(int)rpm_Down, 2, 1];
-                        Cmatrix_RPM_High[2, 2] = EATR_Data_new.CValues[(int)rpm_Down, 2, 2];
-                        Cmatrix_RPM_High[2, 3] = EATR_Data_new.CValues[(int)rpm_Down, 2, 3];
+                        Cmatrix_RPM_Low[2, 0] = EATR_Data_new.CValues[(int)rpm_Down, 2, 0];
+                        Cmatrix_RPM_Low[2, 1] = EATR_Data_new.CValues[(int)rpm_Down, 2, 1];
+                        Cmatrix_RPM_Low[2, 2] = EATR_Data_new.CValues[(int)rpm_Down, 2, 2];
+                        Cmatrix_RPM_Low[2, 3] = EATR_Data_new.CValues[(int)rpm_Down, 2, 3];
 
-                        Cmatrix_RPM_High[3, 0] = EATR_Data_new.CValues[(int)rpm_Down, 3, 0];
-                        Cmatrix_RPM_High[3, 1] = EATR_Data_new.CValues[(int)rpm_Down, 3, 1];
-                        Cmatrix_RPM_High[3, 2] = EATR_Data_new.CValues[(int)rpm_Down, 3, 2];
-                        Cmatrix_RPM_High[3, 3] = EATR_Data_new.CValues[(int)rpm_Down, 3, 3];
+                        Cmatrix_RPM_Low[3, 0] = EATR_Data_new.CValues[(int)rpm_Down, 3, 0];
+                        Cmatrix_RPM_Low[3, 1] = EATR_Data_new.CValues[(int)rpm_Down, 3, 1];
+                        Cmatrix_RPM_Low[3, 2] = EATR_Data_new.CValues[(int)rpm_Down, 3, 2];
+                        Cmatrix_RPM_Low[3, 3] = EATR_Data_new.CValues[(int)rpm_Down, 3, 3];
                     }
                 }
                 else
@@ -586,25 +586,25 @@ namespace Velratia.DataTypes
 
                     if (rpm_Down != rpm_Up)
                     {
-                        Cmatrix_RPM_High[0, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 0];
-                        Cmatrix_RPM_High[0, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 1];
-                        Cmatrix_RPM_High[0, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 2];
-                        Cmatrix_RPM_High[0, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 3];
+                        Cmatrix_RPM_Low[0, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 0];
+                        Cmatrix_RPM_Low[0, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 1];
+                        Cmatrix_RPM_Low[0, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 2];
+                        Cmatrix_RPM_Low[0, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 0, 3];
 
-                        Cmatrix_RPM_High[1, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 0];
-                        Cmatrix_RPM_High[1, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 1];
-                        Cmatrix_RPM_High[1, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 2];
-                        Cmatrix_RPM_High[1, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 3];
+                        Cmatrix_RPM_Low[1, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 0];
+                        Cmatrix_RPM_Low[1, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 1];
+                        Cmatrix_RPM_Low[1, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 2];
+                        Cmatrix_RPM_Low[1, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 1, 3];
 
-                        Cmatrix_RPM_High[2, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 0];
-                        Cmatrix_RPM_High[2, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 1];
-                        Cmatrix_RPM_High[2, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 2];
-                        Cmatrix_RPM_High[2, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 3];
+                        Cmatrix_RPM_Low[2, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 0];
+                        Cmatrix_RPM_Low[2, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 1];
+                        Cmatrix_RPM_Low[2, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 2];
+                        Cmatrix_RPM_Low[2, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 2, 3];
 
-                        Cmatrix_RPM_High[3, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 0];
-                        Cmatrix_RPM_High[3, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 1];
-                        Cmatrix_RPM_High[3, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 2];
-                        Cmatrix_RPM_High[3, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 3];
+                        Cmatrix_RPM_Low[3, 0] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 0];
+                        Cmatrix_RPM_Low[3, 1] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 1];
+                        Cmatrix_RPM_Low[3, 2] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 2];
+                        Cmatrix_RPM_Low[3, 3] = EATR_Data_new.CNegValues[(int)rpm_Down, 3, 3];
                     }
                 }
 
@@ -620,7 +620,7 @@ namespace Velratia.DataTypes
 
                     double EATR_10, EATR_20;
 
-                    K_0_10 = GetKvector(Cmatrix_RPM_High, hvector);
+                    K_0_10 = GetKvector(Cmatrix_RPM_Low, hvector);
                     EATR_10 = K_0_10[0, 0] + K_0_10[1, 0] * V + K_0_10[2, 0] * V * V + K_0_10[3, 0] * V * V * V;
 
                     K_10_20 = GetKvector(Cmatrix, hvector);
