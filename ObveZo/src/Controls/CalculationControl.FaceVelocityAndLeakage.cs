@@ -41,10 +41,10 @@ namespace ObveZo.Controls
                 // first, or a Fahrenheit value would be read as Celsius.
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
-                    x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
-                    t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
-                    x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
+                    t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
+                    x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
+                    t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
+                    x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
                 }
 
                 // A separate builder chain is used for each season, so the two states share only
@@ -89,8 +89,8 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
-                    x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
+                    t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
+                    x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
                 }
 
                 MoistAirServices moistAir1 = MoistAirServices.Builder().Altitude(altitude).t(t1).x(x1).Build();
@@ -122,8 +122,8 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
-                    x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
+                    t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
+                    x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
                 }
 
                 MoistAirServices moistAir2 = MoistAirServices.Builder().Altitude(altitude).t(t2).x(x2).Build();
@@ -170,10 +170,10 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
-                    x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
-                    t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
-                    x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
+                    t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
+                    x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
+                    t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
+                    x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
                 }
 
                 // The atmospheric field is scaled by 1000 before the pressure drop is subtracted,
@@ -214,8 +214,8 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
-                    x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
+                    t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
+                    x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
                 }
 
                 MoistAirServices moistAir1 = MoistAirServices.Builder().t(t1).x(x1)
@@ -243,8 +243,8 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
-                    x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
+                    t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
+                    x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
                 }
 
                 MoistAirServices moistAir2 = MoistAirServices.Builder().t(t2).x(x2)
@@ -286,10 +286,10 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
-                    x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
-                    t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
-                    x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
+                    t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
+                    x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
+                    t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
+                    x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
                 }
 
                 MoistAirServices moistAir1 = MoistAirServices.Builder().Altitude(altitude).t(t1).x(x1).Build();
@@ -316,8 +316,8 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t1 = t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
-                    x1 = x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
+                    t1 = UnitConvertHelper.FahrenheitToCelsius(t1);
+                    x1 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x1);
                 }
 
                 MoistAirServices moistAir1 = MoistAirServices.Builder().Altitude(altitude).t(t1).x(x1).Build();
@@ -340,8 +340,8 @@ namespace ObveZo.Controls
 
                 if (VelratiaContext.GetCurrentUnit() == UnitType.Imperial)
                 {
-                    t2 = t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
-                    x2 = x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
+                    t2 = UnitConvertHelper.FahrenheitToCelsius(t2);
+                    x2 = UnitConvertHelper.GrainsPerPoundToGramPerKilogram(x2);
                 }
 
                 MoistAirServices moistAir2 = MoistAirServices.Builder().Altitude(altitude).t(t2).x(x2).Build();
