@@ -243,7 +243,7 @@ namespace Synefen.Fenlazo.Mollier {
         /// <returns> 0 if the fresh air state is valid, -1 otherwise </returns>
         public static int Evaporate(double eta, double Pt,
             double t1, double x1, double h1, double fi1, double tw,
-            double t2, double x2, double h2, double fi2) {
+            ref double t2, ref double x2, ref double h2, ref double fi2) {
             int wEvaporate = 0;
             double x2s = 0;
             double h2s = 0;

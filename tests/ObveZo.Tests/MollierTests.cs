@@ -50,6 +50,18 @@ namespace ObveZo.Tests
         }
 
         [Fact]
+        public void EvaporationHandsBackTheOutletState()
+        {
+            double t2 = 0, x2 = 0, h2 = 0, fi2 = 0;
+            // Fully evaporated, the air ends saturated at its wet-bulb temperature.
+            Assert.Equal(0, Psycro.Evaporate(1, 101325, 20, 0.0073, 0, 0, 0, ref t2, ref x2, ref h2, ref fi2));
+            Assert.Equal(Psycro.wbt(20, 0.0073, 101325), t2, 1);
+            Assert.Equal(Psycro.xst(t2, 101325), x2, 4);
+            Assert.Equal(Psycro.htx2(t2, x2), h2, 1);
+            Assert.Equal(1.0, fi2, 2);
+        }
+
+        [Fact]
         public void BuilderFromNullStateIsRefused()
         {
             Assert.Throws<ArgumentNullException>(() => MoistAirServices.Builder(null));

@@ -257,10 +257,10 @@ namespace Velratia.Mollier.Functions
                                     double h1,
                                     double fi1,
                                     double tw,
-                                    double t2,
-                                    double x2,
-                                    double h2,
-                                    double fi2)
+                                    ref double t2,
+                                    ref double x2,
+                                    ref double h2,
+                                    ref double fi2)
         {
             // Moves the in-state a fraction eta of the way, linearly in x and h, toward saturation
             // at its wet-bulb temperature. eta = 0 keeps the in-state; eta = 1 lands on the
