@@ -3,14 +3,14 @@ namespace Velratia.Wrapper.Types
     public enum CaseRotorRotorFoilSpacingType
     {
         /// <summary>
-        /// These numbers differ from CalculationFoilSpacingType for the same names, so do not cast
-        /// between the two.
+        /// Uses the same numbers as CalculationFoilSpacingType, the engine's foil spacing values.
+        /// Declaration order does not matter.
         /// </summary>
-        OutputVariant5 = 1,
-        OutputVariant1 = 2,
-        OutputVariant9 = 5,
-        OutputVariant3 = 6,
-        OutputVariant7 = 8,
+        OutputVariant5 = 5,
+        OutputVariant1 = 1,
+        OutputVariant9 = 9,
+        OutputVariant3 = 3,
+        OutputVariant7 = 7,
         OutputVariant6 = 6,
         OutputVariant8 = 8,
         OutputVariant10 = 10
