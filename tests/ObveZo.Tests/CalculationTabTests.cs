@@ -287,6 +287,21 @@ namespace ObveZo.Tests
         }
 
         [Fact]
+        public void CasedRotorKeepsTheSectorsChosenForItsSize()
+        {
+            var model = Rotor120();
+            model.Input.TableSelectDiameter = 400;
+            Open(model);
+            var type = Get<ComboBox>("cbOrderingKeysTypeOfRotor");
+            type.SelectedItem = type.Items.Cast<ListItemModel>().Single(x => x.Value == (int)RotorRotorType.PUMR);
+            var sectors = Get<ComboBox>("cbOrderingKeysSectorized");
+            sectors.SelectedItem = sectors.Items.Cast<ListItemModel>().Single();  // eight sectors, the only choice from 310 cm
+
+            Assert.Equal(CaseSectorizedType.EightSectors, Vm.Input.CaseSectorized);
+            Assert.Equal((int)CaseSectorizedType.EightSectors, ((ListItemModel)sectors.SelectedItem).Value);  // still shown after the recalculation
+        }
+
+        [Fact]
         public void FoilSpacing270MakesTheRotorAnUnorderablePUML()
         {
             Open();

@@ -844,9 +844,8 @@ namespace ObveZo.Model
                     case RotorRotorType.PUML:
                         this._input.RotorSectorized = value;
                         break;
-                    // In the Case branch the setter does nothing, so CaseSectorized cannot be
-                    // changed through this property.
                     case RotorRotorType.PUMR:
+                        this._input.CaseSectorized = (CaseSectorizedType)value;
                         break;
                     case RotorRotorType.PURR:
                         this._input.CassetteSectorized = (CassetteSectorizedType)value;
