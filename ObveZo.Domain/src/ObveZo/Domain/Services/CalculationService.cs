@@ -203,7 +203,7 @@ namespace ObveZo.Domain.Services
                     var oacfWith = wrapper.GetOACF(model.Diameter, true, model.SupplyAirOutletMassFlow,
                         siResult.SupplyAirSidePressureDrop, siResult.ExhaustAirSidePressureDrop, model.PressureDifference);
 
-                    var eatrWith = wrapper.GetEATRwithPurge((int)model.FoilSpacingType,
+                    var eatrWith = wrapper.GetEATRwithPurge((int)Mappers.TypeMapper.CalcFoilSpacingType(model.FoilSpacingType),
                         model.Diameter, model.RotorSpeed, model.PressureDifference,
                         siResult.SupplyAirOutletTemperature, siResult.SupplyAirOutletMoistureContent, model.BarometricPressure * 1000,
                         model.SupplyAirOutletMassFlow, model.ExhaustAirInletMassFlow);
