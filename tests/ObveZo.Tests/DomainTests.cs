@@ -225,10 +225,12 @@ namespace ObveZo.Tests
         }
 
         [Fact]
-        public void SmallCasingDepthIsFoundByItsSize()
+        public void CasingDepthIsFoundByItsSize()
         {
             // Rotor 50 has the smallest casing 60 x 65 and depth 30.
             Assert.Equal(30, DiameterWidthHeightLookUp.GetDepthByWidthAndHeight(60, 65));
+            // A large casing goes by its smaller side's band; the top band starts at 540.
+            Assert.Equal(47, DiameterWidthHeightLookUp.GetDepthByWidthAndHeight(560, 550));
         }
 
         [Fact]

@@ -371,9 +371,10 @@ namespace SelectVelratia.Domain.Lookup
             var list =
                 rotorDiameterLookup
                     .GetAirflowRotorCasingModelList(inputModel);
-            // An empty or null model list gives empty outputs rather than an exception, because
-            // both out parameters must be assigned.
-            if (list == null || list.Count == 0)
+            // An empty or null model list, or one without a rotor up to the requested diameter,
+            // gives empty outputs rather than an exception, because both out parameters must be
+            // assigned.
+            if (list == null || !list.Any(x => x.RotorDiameter <= diameter))
             {
                 width = new List<int>();
                 height = new List<int>();
@@ -381,7 +382,7 @@ namespace SelectVelratia.Domain.Lookup
             }
             // This takes the last row in list order whose rotor is not larger than the requested
             // diameter. It is the nearest smaller rotor only if the list is sorted ascending by
-            // RotorDiameter. If no row qualifies, Last throws InvalidOperationException.
+            // RotorDiameter. The check above makes sure a row qualifies.
             var item = list
                 .Where(x => x.RotorDiameter <= diameter)
                 .Select(x => new
@@ -507,8 +508,7 @@ namespace SelectVelratia.Domain.Lookup
         /// <summary>
         /// The first "if" is deliberately not part of the else chain. A value below 290 becomes
         /// 258, and 258 then falls into the "&lt; 310" branch. So everything below 310 ends up as
-        /// 290. For example, 270 becomes 258 and then 290. Values of 540 and above are returned
-        /// unchanged.
+        /// 290. For example, 270 becomes 258 and then 290. Values of 540 and above become 540.
         /// </summary>
         private static int GetCorrectValueWidthHight(int value)
         {
@@ -552,6 +552,10 @@ namespace SelectVelratia.Domain.Lookup
             else if (value < 540)
             {
                 value = 490;
+            }
+            else
+            {
+                value = 540;
             }
 
             return value;
