@@ -46,6 +46,7 @@ public class ProjectTests : IDisposable
         ForgetDecimalSeparator();
         VelratiaContext.SetProjectName("");
         VelratiaContext.SetCustomer("");
+        VelratiaContext.SetCurrentCubicmeter(UnitCubicmeterType.CubicmeterPerSecond);
         Environment.SetEnvironmentVariable("PATH", path);
         Directory.Delete(dir, true);
     }
@@ -297,6 +298,7 @@ public class ProjectTests : IDisposable
     {
         var lp = HostProgram("lp");
         using var form = new FormMain();
+        VelratiaContext.SetCurrentCubicmeter(UnitCubicmeterType.CubicmeterPerHour);  // as the settings page's m3/h
         AddTab(form);
         Pages(form)[0].Text += "*";
         var pdf = Path.Combine(dir, "sheet.pdf");
@@ -311,6 +313,8 @@ public class ProjectTests : IDisposable
         // Every air-flow cell of the technical performance is filled for this (Eurovent) customer.
         var airFlow = data.MidData[1];
         Assert.All(new[] { airFlow.DataWinter1, airFlow.DataWinter2, airFlow.DataSummer1, airFlow.DataSummer2 }, Assert.NotEmpty);
+        // The inlet and outlet tables caption their air flows as the technical performance does.
+        Assert.Equal(new[] { "m3/h", "m3/h", "m3/h" }, new[] { data.MidUnits[0], data.InUnits[3], data.OutUnits[3] });
         Assert.StartsWith("%PDF", File.ReadAllText(pdf));
 
         // Print writes the sheet to the temp folder and hands it to the host's print command.

@@ -374,7 +374,7 @@ namespace ObveZo.Controls
                 _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?"°C":"°F",
                 "%",
                 _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?"g/kg":"gr/lb",
-                _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?"m3/s":"scfm"
+                _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour?"m3/h":"m3/s"):"scfm"
             };
         }
 
@@ -450,7 +450,7 @@ namespace ObveZo.Controls
                 _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?"°C":"°F",
                 "%",
                 _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?"g/kg":"gr/lb",
-                _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?"m3/s":"scfm"
+                _viewModel.DomainModel.Input.DisplayUnit==UnitType.SI?(VelratiaContext.GetCurrentCubicmeter()==UnitCubicmeterType.CubicmeterPerHour?"m3/h":"m3/s"):"scfm"
             };
         }
 
