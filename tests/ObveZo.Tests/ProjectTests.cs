@@ -398,6 +398,10 @@ public class ProjectTests : IDisposable
         speed.Text = "30";
         page.ValidateInput(speed, EventArgs.Empty);
         Assert.False(Field<Button>(page, "btnSettingsSave").Enabled);
+        // Another field left with a valid value keeps the speed's mark and Save off.
+        page.ValidateInput(Field<TextBox>(page, "txtDiscount"), EventArgs.Empty);
+        Assert.NotEqual("", Field<ErrorProvider>(page, "errorProvider").GetError(speed));
+        Assert.False(Field<Button>(page, "btnSettingsSave").Enabled);
         speed.Text = "15";
         page.ValidateInput(speed, EventArgs.Empty);
         Assert.True(Field<Button>(page, "btnSettingsSave").Enabled);

@@ -40,6 +40,7 @@ namespace ObveZo.Controls
         }
 
         bool _validationError = false;
+        HashSet<Control> _invalidControls = new HashSet<Control>();
 
         bool _isDirty = false;
         bool _LanguageChanged = false;
@@ -225,9 +226,9 @@ namespace ObveZo.Controls
 
             if (foilSpacing.Count > 0)
             {
-                if ((int)VelratiaContext.GetDefaultValues().FoilSpacingType <= foilSpacing.Count - 1)
+                if (foilSpacing.Exists(x => x.Value == (int)VelratiaContext.GetDefaultValues().FoilSpacingType))
                 {
-                    cbConfigFoilSpacing.SelectedIndex = (int)VelratiaContext.GetDefaultValues().FoilSpacingType;
+                    cbConfigFoilSpacing.SelectedIndex = foilSpacing.FindIndex(x => x.Value == (int)VelratiaContext.GetDefaultValues().FoilSpacingType);
                 }
                 else
                 {
@@ -240,9 +241,9 @@ namespace ObveZo.Controls
 
             if (rotorDesign.Count > 0)
             {
-                if ((int)VelratiaContext.GetDefaultValues().RotorDesignType <= rotorDesign.Count - 1)
+                if (rotorDesign.Exists(x => x.Value == (int)VelratiaContext.GetDefaultValues().RotorDesignType))
                 {
-                    cbConfigRotorDesign.SelectedIndex = (int)VelratiaContext.GetDefaultValues().RotorDesignType;
+                    cbConfigRotorDesign.SelectedIndex = rotorDesign.FindIndex(x => x.Value == (int)VelratiaContext.GetDefaultValues().RotorDesignType);
                 }
                 else
                 {
@@ -535,9 +536,9 @@ namespace ObveZo.Controls
 
             if (foilSpacing.Count > 0)
             {
-                if ((int)VelratiaContext.GetDefaultValues().FoilSpacingType <= foilSpacing.Count - 1)
+                if (foilSpacing.Exists(x => x.Value == (int)VelratiaContext.GetDefaultValues().FoilSpacingType))
                 {
-                    cbConfigFoilSpacing.SelectedIndex = (int)VelratiaContext.GetDefaultValues().FoilSpacingType;
+                    cbConfigFoilSpacing.SelectedIndex = foilSpacing.FindIndex(x => x.Value == (int)VelratiaContext.GetDefaultValues().FoilSpacingType);
                 }
                 else
                 {
@@ -550,9 +551,9 @@ namespace ObveZo.Controls
 
             if (rotorDesign.Count > 0)
             {
-                if ((int)VelratiaContext.GetDefaultValues().RotorDesignType <= rotorDesign.Count - 1)
+                if (rotorDesign.Exists(x => x.Value == (int)VelratiaContext.GetDefaultValues().RotorDesignType))
                 {
-                    cbConfigRotorDesign.SelectedIndex = (int)VelratiaContext.GetDefaultValues().RotorDesignType;
+                    cbConfigRotorDesign.SelectedIndex = rotorDesign.FindIndex(x => x.Value == (int)VelratiaContext.GetDefaultValues().RotorDesignType);
                 }
                 else
                 {
@@ -678,14 +679,16 @@ namespace ObveZo.Controls
                 errorProvider.SetIconAlignment(sender as Control, ErrorIconAlignment.MiddleRight);
                 errorProvider.SetIconPadding(sender as Control, 2);
                 this.errorProvider.SetError(sender as Control, errorText);
+                _invalidControls.Add(sender as Control);
                 _validationError = true;
                 this.btnSettingsSave.Enabled = false;
             }
             else
             {
-                errorProvider.Clear();
+                errorProvider.SetError(sender as Control, String.Empty);
+                _invalidControls.Remove(sender as Control);
                 _validationError = false;
-                this.btnSettingsSave.Enabled = true;
+                this.btnSettingsSave.Enabled = _invalidControls.Count == 0;
             }
         }
 
